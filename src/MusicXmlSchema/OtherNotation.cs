@@ -1,0 +1,173 @@
+#pragma warning disable 1591
+
+namespace MusicXmlSchema {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.ComponentModel.DataAnnotations;
+    using System.Xml.Serialization;
+    
+    [GeneratedCodeAttribute("XmlSchemaClassGenerator", "2.0.0.0")]
+    [SerializableAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute("other-notation", Namespace="")]
+    public class OtherNotation {
+        
+        [XmlTextAttribute()]
+        public string Value {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("type", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public StartStopSingle Type {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        private string number = "1";
+        
+        [DefaultValueAttribute("1")]
+        [RangeAttribute(typeof(decimal), "1", "6")]
+        [XmlAttributeAttribute("number", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Number {
+            get {
+                return this.number;
+            }
+            set {
+                this.number = value;
+            }
+        }
+        
+        [XmlAttributeAttribute("print-object", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public YesNo PrintObject {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool PrintObjectSpecified {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("default-x", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal DefaultX {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool DefaultXSpecified {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("default-y", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal DefaultY {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool DefaultYSpecified {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("relative-x", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RelativeX {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool RelativeXSpecified {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("relative-y", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal RelativeY {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool RelativeYSpecified {
+            get;
+            set;
+        }
+        
+        [RegularExpressionAttribute("[^,]+(, ?[^,]+)*")]
+        [XmlAttributeAttribute("font-family", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string FontFamily {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("font-style", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public FontStyle FontStyle {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool FontStyleSpecified {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("font-size", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string FontSize {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("font-weight", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public FontWeight FontWeight {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool FontWeightSpecified {
+            get;
+            set;
+        }
+        
+        [RegularExpressionAttribute("#[\\dA-F]{6}([\\dA-F][\\dA-F])?")]
+        [XmlAttributeAttribute("color", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Color {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("placement", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public AboveBelow Placement {
+            get;
+            set;
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool PlacementSpecified {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("smufl", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Smufl {
+            get;
+            set;
+        }
+        
+        [XmlAttributeAttribute("id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string Id {
+            get;
+            set;
+        }
+    }
+}
+
+#pragma warning restore 1591
