@@ -1,4 +1,4 @@
-using myTuner.Data;
+using cyleTo.Data;
 
 namespace cyleTo
 {

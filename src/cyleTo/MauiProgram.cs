@@ -1,0 +1,13 @@
+namespace cyleTo
+{
+    public static class MauiProgram
+    {
+        public static MauiApp CreateMauiApp()
+        {
+            var builder = MauiApp.CreateBuilder();
+            builder.UseMauiApp<App>();
+
+            return builder.Build();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace myTuner.Tests
+{
+    public class StartTests : AppTestBase
+    {
+        [Fact]
+        public void AppStartsThroughMauiProgramAndItsWindowHoldsTheShell()
+        {
+            StartApp();
+
+            Assert.IsType<cyleTo.App>(Phone.App);
+            Assert.IsType<cyleTo.AppShell>(Phone.Window.Page);
+            Assert.Contains("AppShell", Phone.Screen());
+        }
+    }
+}
