@@ -1,5 +1,4 @@
 using MusicXmlSchema;
-using MusicXmlSchema.Utils;
 
 namespace cymeNo.Helper
 {
@@ -9,7 +8,7 @@ namespace cymeNo.Helper
         public static string[] bStep = new string[] { "C", "bD", "D", "bE",  "E","F", "bG","G","bA", "A","bB", "B"};
 
         /// <summary>
-        /// The result is Octave*12 + semitone index. For example, #F in octave 4 gives 4*12+6 = 54.
+        /// The result is (Octave+1)*12 + semitone index. For example, #F in octave 4 gives 5*12+6 = 66.
         /// </summary>
         public static int NoteInfoToMidi(NoteInfo note)
         {
@@ -31,17 +30,17 @@ namespace cymeNo.Helper
                     break;
             }
             // A step with no match in the array gives -1, which lowers the result by one.
-            return note.Octave*12+number;
+            return (note.Octave+1)*12+number;
                        
         }
         /// <summary>
         /// Results are always spelled with sharps, so a flat note does not come back as written.
-        /// For example, 61 becomes octave 5 and "#C" (Alter "#", Step "C").
+        /// For example, 61 becomes octave 4 and "#C" (Alter "#", Step "C").
         /// </summary>
         public static NoteInfo MidiToNoteInfo(int midi)
         {
             NoteInfo info=new NoteInfo();
-            info.Octave = midi / 12;
+            info.Octave = midi / 12 - 1;
             int s=midi%12;
             string name =SharpStep[s];
             char[] chars= name.ToCharArray();
