@@ -1,3 +1,5 @@
+using CommunityToolkit.Maui;
+
 namespace cyleTo
 {
     public static class MauiProgram
@@ -5,7 +7,9 @@ namespace cyleTo
         public static MauiApp CreateMauiApp()
         {
             var builder = MauiApp.CreateBuilder();
-            builder.UseMauiApp<App>();
+            builder.UseMauiApp<App>()
+                .UseMauiCommunityToolkit()
+                .UseMauiCommunityToolkitMediaElement();
 
             return builder.Build();
         }

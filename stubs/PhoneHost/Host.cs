@@ -2,6 +2,7 @@
 // then the screen as text and touches. Tests drive the app through the same class, in-process.
 using System.Reflection;
 using System.Text;
+using CommunityToolkit.Maui.Views;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.Animations;
@@ -22,6 +23,8 @@ namespace PhoneHost
         public Window Window { get; private set; }
         public Shell Shell => Window?.Page as Shell;
         public Page Page => Shell?.CurrentPage ?? Window?.Page;
+        /// <summary>The top popup that a page of this window shows.</summary>
+        public Popup Popup => Popup.OpenPopups.LastOrDefault(p => (p.Parent as VisualElement)?.Window == Window);
         /// <summary>The open alert, answered with Answer.</summary>
         public AlertArguments Alert { get; private set; }
         TaskCompletionSource<bool> alertAnswer;
@@ -36,6 +39,7 @@ namespace PhoneHost
             host.Loop.Enter();
             DispatcherProvider.SetCurrent(host.Loop);
             host.Device.Plug();
+            Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = new MainActivity(host.Device);
             host.MauiApp = cyleTo.MauiProgram.CreateMauiApp();
             host.context = new MauiContext(new HostServices(host));
             host.App = (Application)host.MauiApp.Services.GetRequiredService<IApplication>();
@@ -84,7 +88,7 @@ namespace PhoneHost
         // ---- touches ----
 
         public T Find<T>(string name, Element root = null) where T : class
-            => Named(root ?? Page).FirstOrDefault(n => n.Name == name).Element as T
+            => (root != null ? Named(root) : Named(Popup).Concat(Named(Page))).FirstOrDefault(n => n.Name == name).Element as T
                ?? throw new ArgumentException($"no {typeof(T).Name} named {name} on {(root ?? Page)?.GetType().Name}");
 
         public void Tap(string name)
@@ -156,7 +160,7 @@ namespace PhoneHost
         {
             if (root == null) yield break;
             var names = new Dictionary<object, string>(ReferenceEqualityComparer.Instance);
-            foreach (var e in Tree(root).Where(e => e is Page || e is ContentView))
+            foreach (var e in Tree(root).Where(e => e == root || e is Page || e is ContentView))
                 foreach (var f in e.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
                     if (typeof(Element).IsAssignableFrom(f.FieldType) && f.GetValue(e) is Element v && !names.ContainsKey(v))
                         names[v] = f.Name;
@@ -184,6 +188,8 @@ namespace PhoneHost
             if (Shell != null)
                 s.AppendLine("  tabs: " + string.Join("  ", Shell.Items.SelectMany(i => i.Items)
                     .Select(t => t.Title + (t == Shell.CurrentItem?.CurrentItem ? "*" : ""))));
+            if (Popup != null)
+                s.AppendLine($"-- popup ({Popup.GetType().Name}):" + string.Concat(Named(Popup).Select(n => $"\n  {n.Element.GetType().Name} {n.Name}: {Describe(n.Element)}")));
             if (Alert != null)
                 s.AppendLine($"-- alert: {Alert.Title}: {Alert.Message} [{Alert.Accept}]" + (Alert.Cancel != null ? $" [{Alert.Cancel}]" : ""));
             return s.ToString();
