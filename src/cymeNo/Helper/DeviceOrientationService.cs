@@ -1,5 +1,4 @@
 using Android.Content.PM;
-using Android.Views;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.LifecycleEvents;
 

@@ -1,9 +1,6 @@
 using Android;
 using CommunityToolkit.Maui;
 using CommunityToolkit.Maui.Views;
-using cymeNo.Sqlite3Service;
-using cymeNo.Sqlite3Service.Models;
-using myTuner.ViewModels;
 using System.Net;
 
 namespace cymeNo.Helper
