@@ -1,5 +1,5 @@
 using Microsoft.Maui.Devices;
-using myTuner.Data;
+using cyleTo.Data;
 using System.Runtime.CompilerServices;
 
 namespace myTuner.Controls;
