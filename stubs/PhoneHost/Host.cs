@@ -32,9 +32,13 @@ namespace PhoneHost
 
         Host(string dataFolder) => Device = new Device(dataFolder);
 
-        /// <summary>Starts the app as the phone does; a second start in the same data folder is a restart.</summary>
-        public static Host Start(string dataFolder = null)
+        /// <summary>
+        /// Starts the app as the phone does, its backend settings pointed at the given server; a second start in the
+        /// same data folder is a restart.
+        /// </summary>
+        public static Host Start(string dataFolder = null, string backend = null, string weChatBackend = null)
         {
+            if (backend != null) PointAt(backend, weChatBackend ?? backend);
             var host = Current = new Host(dataFolder ?? Path.Combine(Path.GetTempPath(), "mytuner-phone"));
             host.Loop.Enter();
             DispatcherProvider.SetCurrent(host.Loop);
@@ -50,6 +54,15 @@ namespace PhoneHost
             ((IWindow)host.Window).Activated();
             host.Settle();
             return host;
+        }
+
+        /// <summary>The app's backend settings: the REST, WeChat, package and file addresses.</summary>
+        public static void PointAt(string backend, string weChatBackend)
+        {
+            cymeNo.Services.WebApiConstants.RestUrl = backend + "/api/{0}/{1}";
+            cymeNo.Services.WebApiConstants.ApkUrl = backend + "/apk/{0}";
+            cymeNo.Services.WebApiConstants.WeChatUrl = weChatBackend + "/api/{0}/{1}";
+            cymeNo.Helper.FtpConstant.FileUrl = backend;
         }
 
         static void Attach(Element element, IMauiContext context)

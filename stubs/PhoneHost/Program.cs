@@ -2,7 +2,16 @@
 using System.Collections.Concurrent;
 using PhoneHost;
 
-var host = Host.Start(args.Length > 0 ? args[0] : null);
+// The backend: the address in MYTUNER_BACKEND, or else the stand-in backend started here on loopback.
+var backend = Environment.GetEnvironmentVariable("MYTUNER_BACKEND");
+if (backend == null)
+{
+    var server = TunerServer.Server.StartAsync().GetAwaiter().GetResult();
+    server.SmsSent += m => Console.WriteLine($"[短信 {m.PhoneNumber}] {m.Text}");
+    backend = server.BaseAddress;
+}
+Console.WriteLine("backend: " + backend);
+var host = Host.Start(args.Length > 0 ? args[0] : null, backend);
 var lines = new BlockingCollection<string>();
 new Thread(() => { string l; while ((l = Console.ReadLine()) != null) lines.Add(l); lines.Add("quit"); }) { IsBackground = true }.Start();
 Console.WriteLine("commands: show | tap NAME | type NAME TEXT | pick NAME ITEM | tab TITLE | back | ok | cancel | sleep | resume | quit");
