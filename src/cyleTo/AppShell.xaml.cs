@@ -1,3 +1,5 @@
+using cyleTo.Views;
+
 namespace cyleTo
 {
     public partial class AppShell : Shell
@@ -5,6 +7,8 @@ namespace cyleTo
         public AppShell()
         {
             InitializeComponent();
+
+            Routing.RegisterRoute("userAgreementPage", typeof(UserAgreementPage));
         }
     }
 }

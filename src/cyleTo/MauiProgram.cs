@@ -1,4 +1,6 @@
 using CommunityToolkit.Maui;
+using cyleTo.ViewModels;
+using cyleTo.Views;
 
 namespace cyleTo
 {
@@ -10,6 +12,9 @@ namespace cyleTo
             builder.UseMauiApp<App>()
                 .UseMauiCommunityToolkit()
                 .UseMauiCommunityToolkitMediaElement();
+
+            builder.Services.AddSingleton<LocalSettingViewModel>();
+            builder.Services.AddTransient<UserAgreementPage>();
 
             return builder.Build();
         }
