@@ -44,6 +44,7 @@ namespace PhoneHost
             DispatcherProvider.SetCurrent(host.Loop);
             host.Device.Plug();
             Microsoft.Maui.ApplicationModel.Platform.CurrentActivity = new MainActivity(host.Device);
+            cyleTo.Helper.WeChatConstants.CertificatePrivateKey = System.Security.Cryptography.RSA.Create(2048).ExportPkcs8PrivateKeyPem();
             host.MauiApp = cyleTo.MauiProgram.CreateMauiApp();
             host.context = new MauiContext(new HostServices(host));
             host.App = (Application)host.MauiApp.Services.GetRequiredService<IApplication>();
