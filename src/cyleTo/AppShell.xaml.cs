@@ -9,6 +9,8 @@ namespace cyleTo
             InitializeComponent();
 
             Routing.RegisterRoute("userAgreementPage", typeof(UserAgreementPage));
+            Routing.RegisterRoute("payPage", typeof(PayPage));
+            Routing.RegisterRoute("redeemCodePage", typeof(RedeemCodePage));
         }
     }
 }

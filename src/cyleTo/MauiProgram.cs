@@ -15,6 +15,8 @@ namespace cyleTo
 
             builder.Services.AddSingleton<LocalSettingViewModel>();
             builder.Services.AddTransient<UserAgreementPage>();
+            builder.Services.AddTransient<PayPage>();
+            builder.Services.AddTransient<RedeemCodePage>();
 
             return builder.Build();
         }
