@@ -14,6 +14,7 @@ namespace cyleTo
                 .UseMauiCommunityToolkitMediaElement();
 
             builder.Services.AddSingleton<LocalSettingViewModel>();
+            builder.Services.AddSingleton<TunerPage>();
             builder.Services.AddTransient<UserAgreementPage>();
             builder.Services.AddTransient<PayPage>();
             builder.Services.AddTransient<RedeemCodePage>();

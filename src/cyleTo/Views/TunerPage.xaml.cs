@@ -1,17 +1,12 @@
 namespace cyleTo.Views;
 
-using Android.Gestures;
-using AndroidX.Core.View;
 using CommunityToolkit.Maui.Core;
 using CommunityToolkit.Maui.Core.Primitives;
-using CommunityToolkit.Maui.Core.Views;
 using CommunityToolkit.Maui.Views;
 using Microsoft.Maui.ApplicationModel;
 using cymeNo.Helper;
 using cyleTo.Data;
 using cyleTo.ViewModels;
-using static Android.Graphics.ImageDecoder;
-using static Java.Util.Jar.Attributes;
 
 /// <summary>
 /// 调音器界面
@@ -187,10 +182,9 @@ public partial class TunerPage : ContentPage
         // With no stored agreement row, nothing below runs: there is no audio stream, analyser or
         // tuner list until the popup is accepted, and accepting it calls InitAll again.
         SqliteDatabase db = new SqliteDatabase();
-        var ls = await db.GetAllAgreementsAsync();
+        var ls = await db.GetAgreementItemAsync();
         if (ls.Count == 0)
         {
-           AgreementPopup();
             return;
         }
 
@@ -208,14 +202,18 @@ public partial class TunerPage : ContentPage
         pitchAnalysis.PitchTrackers.Add(pitchTracker);
         // The analyser starts from the saved A4 reference, so detected notes and cents are
         // relative to that frequency and not a fixed 440 Hz.
+        await localSettingViewModel.LoadLocalSetting();
         pitchAnalysis.AFrequenceValue = localSettingViewModel.localSetting.AFreq;
         pitchAnalysis.ToneDetected += pitchAnalysis_ToneDetected;
 
         // The tuner list is downloaded, so it is retried whenever internet access returns.
         Microsoft.Maui.Networking.Connectivity.Current.ConnectivityChanged += Connectivity_ConnectivityChanged;
+        MessagingCenter.Subscribe<App>(this, "Stoppped", App_Sleep);
+        MessagingCenter.Subscribe<App>(this, "Resumed", App_Resume);
+        Application.Current.RequestedThemeChanged += App_RequestedThemeChanged;
 
         LoadTuners();
-
+        AudioStreamOpen();
 
     }
 
@@ -230,7 +228,7 @@ public partial class TunerPage : ContentPage
     private async void AgreementPopup()
     {
         // This guard prevents a second popup once the agreement is recorded.
-        if (Agreemented)
+        if (Agreemented || (await new SqliteDatabase().GetAgreementItemAsync()).Count > 0)
         {
             return;
         }
