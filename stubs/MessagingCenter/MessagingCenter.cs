@@ -20,6 +20,13 @@ namespace Microsoft.Maui.Controls
         public static void Send<TSender, TArgs>(TSender sender, string message, TArgs args) where TSender : class
             => Deliver(sender, message, typeof(TArgs), args);
 
+        /// <summary>The host's: a new start is a new process, with nothing subscribed yet.</summary>
+        public static void ClearSubscribers()
+        {
+            lock (subscriptions)
+                subscriptions.Clear();
+        }
+
         static void Add(object subscriber, string message, Type senderType, Type argsType, Action<object, object> callback)
         {
             lock (subscriptions)

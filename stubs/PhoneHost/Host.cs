@@ -40,6 +40,7 @@ namespace PhoneHost
         {
             if (backend != null) PointAt(backend, weChatBackend ?? backend);
             var host = Current = new Host(dataFolder ?? Path.Combine(Path.GetTempPath(), "mytuner-phone"));
+            MessagingCenter.ClearSubscribers();
             host.Loop.Enter();
             DispatcherProvider.SetCurrent(host.Loop);
             host.Device.Plug();
@@ -179,8 +180,16 @@ namespace PhoneHost
                     if (typeof(Element).IsAssignableFrom(f.FieldType) && f.GetValue(e) is Element v && !names.ContainsKey(v))
                         names[v] = f.Name;
             foreach (var e in Tree(root).Concat((root as Page)?.ToolbarItems ?? Enumerable.Empty<Element>()))
-                if (names.TryGetValue(e, out var n)) yield return (n, e);
+                if (names.TryGetValue(e, out var n) || (n = Caption(e)) != null) yield return (n, e);
         }
+
+        /// <summary>A control the code makes has no x:Name: a tappable label goes by its text, an image button by the label beside it.</summary>
+        static string Caption(Element e) => e switch
+        {
+            Label { GestureRecognizers.Count: > 0 } l when !string.IsNullOrEmpty(l.Text) => l.Text,
+            ImageButton b => (b.Parent as Layout)?.OfType<Label>().FirstOrDefault()?.Text,
+            _ => null
+        };
 
         static IEnumerable<Element> Tree(Element e)
         {
