@@ -11,6 +11,10 @@ namespace cyleTo
             Routing.RegisterRoute("userAgreementPage", typeof(UserAgreementPage));
             Routing.RegisterRoute("payPage", typeof(PayPage));
             Routing.RegisterRoute("redeemCodePage", typeof(RedeemCodePage));
+            Routing.RegisterRoute("loginPage", typeof(LoginPage));
+            Routing.RegisterRoute("registerPage", typeof(RegisterPage));
+            Routing.RegisterRoute("findPswPage", typeof(FindPswPage));
+            Routing.RegisterRoute("modifyPswPage", typeof(ModifyPswPage));
         }
     }
 }

@@ -15,9 +15,14 @@ namespace cyleTo
 
             builder.Services.AddSingleton<LocalSettingViewModel>();
             builder.Services.AddSingleton<TunerPage>();
+            builder.Services.AddSingleton<LocalSettingPage>();
             builder.Services.AddTransient<UserAgreementPage>();
             builder.Services.AddTransient<PayPage>();
             builder.Services.AddTransient<RedeemCodePage>();
+            builder.Services.AddTransient<LoginPage>();
+            builder.Services.AddTransient<RegisterPage>();
+            builder.Services.AddTransient<FindPswPage>();
+            builder.Services.AddTransient<ModifyPswPage>();
 
             return builder.Build();
         }

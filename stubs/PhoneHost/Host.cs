@@ -183,10 +183,11 @@ namespace PhoneHost
                 if (names.TryGetValue(e, out var n) || (n = Caption(e)) != null) yield return (n, e);
         }
 
-        /// <summary>A control the code makes has no x:Name: a tappable label goes by its text, an image button by the label beside it.</summary>
+        /// <summary>A control the code makes has no x:Name: a tappable label or a button goes by its text, an image button by the label beside it.</summary>
         static string Caption(Element e) => e switch
         {
             Label { GestureRecognizers.Count: > 0 } l when !string.IsNullOrEmpty(l.Text) => l.Text,
+            Button b when !string.IsNullOrEmpty(b.Text) => b.Text,
             ImageButton b => (b.Parent as Layout)?.OfType<Label>().FirstOrDefault()?.Text,
             _ => null
         };

@@ -9,7 +9,7 @@ namespace myTuner.Tests
 
             Assert.IsType<cyleTo.App>(Phone.App);
             Assert.IsType<cyleTo.AppShell>(Phone.Window.Page);
-            Assert.Contains("tabs: 首页*", Phone.Screen());
+            Assert.Contains("tabs: 首页*  设置", Phone.Screen());
         }
     }
 }

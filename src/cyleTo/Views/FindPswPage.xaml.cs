@@ -1,4 +1,3 @@
-using CommunityToolkit.Maui.Core.Extensions;
 using cymeNo.Helper;
 using cymeNo.Services;
 using cyleTo.Models;
