@@ -20,38 +20,28 @@ public partial class UpgradePopup : Popup
     private async void Download()
     {
         string file = Path.Combine(FileSystem.CacheDirectory, Path.GetFileName(filePath));
-        try
+        using HttpClient client = new HttpClient(new HttpsClientHandlerService().GetPlatformMessageHandler());
+        using HttpResponseMessage response = await client.GetAsync(string.Format(WebApiConstants.ApkUrl, filePath), HttpCompletionOption.ResponseHeadersRead);
+        response.EnsureSuccessStatusCode();
+        long total = response.Content.Headers.ContentLength ?? 0;
+        using (Stream input = await response.Content.ReadAsStreamAsync())
+        using (FileStream output = File.Create(file))
         {
-            using HttpClient client = new HttpClient(new HttpsClientHandlerService().GetPlatformMessageHandler());
-            using HttpResponseMessage response = await client.GetAsync(string.Format(WebApiConstants.ApkUrl, filePath), HttpCompletionOption.ResponseHeadersRead);
-            response.EnsureSuccessStatusCode();
-            long total = response.Content.Headers.ContentLength ?? 0;
-            using (Stream input = await response.Content.ReadAsStreamAsync())
-            using (FileStream output = File.Create(file))
+            byte[] buffer = new byte[81920];
+            long done = 0;
+            int read;
+            while ((read = await input.ReadAsync(buffer)) > 0)
             {
-                byte[] buffer = new byte[81920];
-                long done = 0;
-                int read;
-                while ((read = await input.ReadAsync(buffer)) > 0)
+                await output.WriteAsync(buffer.AsMemory(0, read));
+                done += read;
+                if (total > 0)
                 {
-                    await output.WriteAsync(buffer.AsMemory(0, read));
-                    done += read;
-                    if (total > 0)
-                    {
-                        progressDownload.Progress = (double)done / total;
-                        labProgress.Text = (done * 100 / total).ToString() + "%";
-                    }
+                    progressDownload.Progress = (double)done / total;
+                    labProgress.Text = (done * 100 / total).ToString() + "%";
                 }
             }
-            await Launcher.OpenAsync(new OpenFileRequest(labTitle.Text, new ReadOnlyFile(file)));
-            Close();
         }
-        catch (Exception ex)
-        {
-            // The popup can't be dismissed by tapping outside while it downloads; a failed download lets it be.
-            labTitle.Text = "下载失败";
-            labProgress.Text = ex.Message;
-            CanBeDismissedByTappingOutsideOfPopup = true;
-        }
+        await Launcher.OpenAsync(new OpenFileRequest(labTitle.Text, new ReadOnlyFile(file)));
+        Close();
     }
 }
