@@ -21,7 +21,7 @@ namespace myTuner.Tests
     {
         LocalSettingViewModel vm;
 
-        /// <summary>Logs a new user in through the view model and opens the pay page.</summary>
+        /// <summary>Logs a new user in through the view model and opens the pay page from the settings tab.</summary>
         PayPage OpenPayPage()
         {
             StartApp();
@@ -32,7 +32,8 @@ namespace myTuner.Tests
             Await(vm.Register(user));
             Await(vm.Login(user.PhoneNumber, user.Password));
             Assert.True(vm.isLogin);
-            Shell.Current.GoToAsync("payPage");
+            Phone.GoToTab("设置");
+            Phone.Tap("labBuyNow");
             Assert.True(Phone.WaitFor(() => Phone.Find<Label>("labOrderCost").Text == "19.9元"));
             return Assert.IsType<PayPage>(Phone.Page);
         }
@@ -92,8 +93,9 @@ namespace myTuner.Tests
             Assert.True(Phone.WaitFor(() => Phone.Alert?.Message == "支付成功"));
             Assert.Equal("支付成功", Phone.Find<Label>("labTip").Text);
             Phone.Answer(true);
-            Assert.IsType<TunerPage>(Phone.Page);
+            Assert.IsType<LocalSettingPage>(Phone.Page);
             Assert.True(vm.isBuy);
+            Assert.Equal("已经购买会员", Phone.Find<Label>("labBuyNow").Text);
         }
 
         [Fact]
@@ -118,9 +120,10 @@ namespace myTuner.Tests
             Phone.Type("entryRedeemCode", code);
             Phone.Tap("btnRedeem");
 
-            Assert.True(Phone.WaitFor(() => Phone.Page is TunerPage));
+            Assert.True(Phone.WaitFor(() => Phone.Page is LocalSettingPage));
             Assert.Equal("兑换成功", Phone.Find<Label>("labTips", redeemPage).Text);
             Assert.True(vm.isBuy);
+            Assert.Equal("已经购买会员", Phone.Find<Label>("labBuyNow").Text);
         }
     }
 }
