@@ -160,7 +160,7 @@ namespace PhoneHost
         public void GoToTab(string title)
         {
             var section = Shell.Items.SelectMany(i => i.Items).First(s => s.Title == title || s.CurrentItem?.Title == title);
-            Shell.CurrentItem.CurrentItem = section;
+            ((IShellItemController)Shell.CurrentItem).ProposeSection(section, true);
             Settle();
         }
 

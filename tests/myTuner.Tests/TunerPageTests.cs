@@ -59,6 +59,11 @@ namespace myTuner.Tests
             Assert.Null(Field("pitchAnalysis"));
             Assert.Empty(Run(new SqliteDatabase().GetAgreementItemAsync()));
 
+            Phone.GoToTab("设置");
+            Phone.GoToTab("首页");
+            Assert.True(Phone.WaitFor(() => Phone.Popup is AgreementPopup));
+            Phone.Tap("btnDisagree");
+
             StartApp();
             Assert.True(Phone.WaitFor(() => Phone.Popup is AgreementPopup));
             Phone.Tap("btnAgree");
