@@ -27,19 +27,26 @@ namespace PhoneHost
         /// <summary>Runs posted work until the condition holds (or, without one, until nothing came for quietMs); false on timeout.</summary>
         public bool Pump(Func<bool> until = null, int timeoutMs = 10000, int quietMs = 100)
         {
-            var end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
-            while (true)
+            // Whichever thread pumps is the main thread meanwhile, so posted work runs with this context as it would there.
+            var outer = Current;
+            Enter();
+            try
             {
-                if (until != null && until()) return true;
-                var left = (int)(end - DateTime.UtcNow).TotalMilliseconds;
-                if (left <= 0) return false;
-                if (queue.TryTake(out var work, until == null ? Math.Min(quietMs, left) : Math.Min(20, left)))
+                var end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
+                while (true)
                 {
-                    try { work(); }
-                    catch (Exception e) { Unhandled(e); }
+                    if (until != null && until()) return true;
+                    var left = (int)(end - DateTime.UtcNow).TotalMilliseconds;
+                    if (left <= 0) return false;
+                    if (queue.TryTake(out var work, until == null ? Math.Min(quietMs, left) : Math.Min(20, left)))
+                    {
+                        try { work(); }
+                        catch (Exception e) { Unhandled(e); }
+                    }
+                    else if (until == null) return true;
                 }
-                else if (until == null) return true;
             }
+            finally { SetSynchronizationContext(outer); }
         }
 
         public IDispatcher GetForCurrentThread() => this;

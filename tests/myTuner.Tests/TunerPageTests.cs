@@ -24,7 +24,7 @@ namespace myTuner.Tests
             StartApp();
             Assert.True(Phone.WaitFor(() => Phone.Popup is AgreementPopup));
             Phone.Tap("btnAgree");
-            Assert.True(Phone.WaitFor(() => Phone.Screen().Contains("ImageButton 小提琴")));
+            Assert.True(Phone.WaitFor(() => Field("pitchAnalysis") != null && Phone.Screen().Contains("ImageButton 小提琴")));
         }
 
         /// <summary>A plucked string into the page's analyser, 100 ms each: loud, fading (which settles the note), dying away.</summary>
