@@ -67,9 +67,8 @@ namespace myTuner.Tests
             StartApp();
             Assert.True(Phone.WaitFor(() => Phone.Popup is AgreementPopup));
             Phone.Tap("btnAgree");
+            Assert.True(Phone.WaitFor(() => Field("pitchAnalysis") != null && Phone.Screen().Contains("ImageButton 吉他")));
             Assert.True(Run(new SqliteDatabase().GetAgreementItemAsync()).Single().PrivateAgreement);
-            Assert.True(Phone.WaitFor(() => Phone.Screen().Contains("ImageButton 吉他")));
-            Assert.NotNull(Field("pitchAnalysis"));
 
             StartApp();
             Assert.True(Phone.WaitFor(() => Field("pitchAnalysis") != null));
