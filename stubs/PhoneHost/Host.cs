@@ -233,11 +233,26 @@ namespace PhoneHost
             _ => ""
         };
 
+        /// <summary>The phone's frame clock: animation frames run on the main thread, as the platforms' tickers do.</summary>
+        class LoopTicker : Ticker
+        {
+            readonly IDispatcherTimer timer;
+            public LoopTicker(UiLoop loop)
+            {
+                timer = loop.CreateTimer();
+                timer.Interval = TimeSpan.FromMilliseconds(1000.0 / MaxFps);
+                timer.Tick += (s, e) => Fire?.Invoke();
+            }
+            public override bool IsRunning => timer.IsRunning;
+            public override void Start() { if (!timer.IsRunning) timer.Start(); }
+            public override void Stop() => timer.Stop();
+        }
+
         class HostServices : IServiceProvider, IKeyedServiceProvider
         {
             readonly Host host;
-            readonly IAnimationManager animations = new AnimationManager(new Ticker());
-            public HostServices(Host host) => this.host = host;
+            readonly IAnimationManager animations;
+            public HostServices(Host host) => (this.host, animations) = (host, new AnimationManager(new LoopTicker(host.Loop)));
 
             public object GetService(Type type) => type == typeof(IAnimationManager) ? animations : host.MauiApp.Services.GetService(type);
 
