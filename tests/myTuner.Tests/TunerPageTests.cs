@@ -64,10 +64,7 @@ namespace myTuner.Tests
             Assert.True(Phone.WaitFor(() => Phone.Popup is AgreementPopup));
             Phone.Tap("btnDisagree");
 
-            StartApp();
-            Assert.True(Phone.WaitFor(() => Phone.Popup is AgreementPopup));
-            Phone.Tap("btnAgree");
-            Assert.True(Phone.WaitFor(() => Field("pitchAnalysis") != null && Phone.Screen().Contains("ImageButton 吉他")));
+            StartAgreed();
             Assert.True(Run(new SqliteDatabase().GetAgreementItemAsync()).Single().PrivateAgreement);
 
             StartApp();
