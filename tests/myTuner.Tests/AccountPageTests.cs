@@ -93,6 +93,11 @@ namespace myTuner.Tests
             Phone.Tap("labSendSms");
             var code = SmsCode(phone, "register");
             Phone.Tap("chkAgreement");
+            Phone.Type("entryCode", code);
+            Phone.Type("entryPhone", NewPhone());
+            Phone.Tap("立即注册");
+            Assert.Equal("验证码不正确", Text("labTip")); // the code was sent to another number
+            Phone.Type("entryPhone", phone);
             Phone.Type("entryCode", code + "9");
             Phone.Tap("立即注册");
             Assert.Equal("验证码不正确", Text("labTip"));
@@ -107,6 +112,7 @@ namespace myTuner.Tests
         public void FindPasswordWithTheSmsCode()
         {
             var phone = NewUser("pw1");
+            var other = NewUser("pw1");
             OpenSettings();
             Phone.Tap("btnLogin");
             Phone.Tap("labForgetPsw");
@@ -119,6 +125,10 @@ namespace myTuner.Tests
             Assert.Equal("确认密码不统一", Text("labTip"));
 
             Phone.Type("entryConfirmPsw", "pw2");
+            Phone.Type("entryPhone", other);
+            Phone.Tap("重置密码");
+            Assert.Equal("验证码不正确", Text("labTip")); // the code was sent to another number
+            Phone.Type("entryPhone", phone);
             Phone.Tap("重置密码");
             Assert.True(Phone.WaitFor(() => Phone.Page is LoginPage));
             Phone.Back();

@@ -12,6 +12,7 @@ public partial class FindPswPage : ContentPage
 	private System.Timers.Timer timerCountDown;
 	private int countDownNum = 120;
 	private string confirmCode;
+	private string confirmPhone;
 	public FindPswPage(LocalSettingViewModel lsv)
 	{
 		InitializeComponent();
@@ -37,6 +38,7 @@ public partial class FindPswPage : ContentPage
 			return;
 		}
 		this.confirmCode = this.GetConfirmCode();
+		this.confirmPhone = entryPhone.Text;
 		TencentSmsService.SendFindPswSms(new string[]{confirmCode}, entryPhone.Text);
 		labSendSms.TextColor = Colors.Gray;
 		labSendSms.IsEnabled = false;
@@ -95,7 +97,7 @@ public partial class FindPswPage : ContentPage
 			labTip.Text = "请输入验证码";
 			return;
 		}
-		if(entryCode.Text!=this.confirmCode)
+		if(entryCode.Text!=this.confirmCode || entryPhone.Text!=this.confirmPhone)
 		{
 			labTip.Text = "验证码不正确";
 			return;

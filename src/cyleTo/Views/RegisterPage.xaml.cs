@@ -39,6 +39,7 @@ public partial class RegisterPage : ContentPage
     System.Timers.Timer timerCountDown = null;
     int countDownNum = 120;
     string confirmCode = "";
+    string confirmPhone = "";
     private void SendSmsTapGestureRecognizer_Tapped(object? sender, TappedEventArgs e)
     {
         if (string.IsNullOrWhiteSpace(entryPhone.Text))
@@ -53,6 +54,7 @@ public partial class RegisterPage : ContentPage
         }
         countDownNum = 120;
         confirmCode = GetConfirmCode();
+        confirmPhone = entryPhone.Text;
         TencentSmsService.SendRegisterSms(new string[] { confirmCode, (countDownNum / 60).ToString() }, entryPhone.Text);
         labSendSms.TextColor = Colors.Gray;
         labSendSms.IsEnabled = false;
@@ -133,7 +135,7 @@ public partial class RegisterPage : ContentPage
             labTip.Text = "请输入验证码";
             return;
         }
-        if (entryCode.Text != confirmCode)
+        if (entryCode.Text != confirmCode || entryPhone.Text != confirmPhone)
         {
             labTip.Text = "验证码不正确";
             return;
