@@ -1,5 +1,7 @@
 using cyleTo.Models;
+using cymeNo.Models;
 using cymeNo.Services;
+using System.Globalization;
 using System.Text.Json;
 
 namespace myTuner.Tests
@@ -49,6 +51,10 @@ namespace myTuner.Tests
             var strings = guitar.dicKeyLineFreq.First().Value;
             Assert.Equal(6, strings.Count);
             Assert.Contains(strings, s => s.MidiNote == 40 && !string.IsNullOrEmpty(s.Title));
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE"); // a phone whose decimal separator is a comma
+            Assert.Equal(2.5, new Tuner { TimeLabel = "标准调弦@69:2.5:1弦A:1弦 A4" }.dicKeyLineFreq["标准调弦"][0].Position);
+            CultureInfo.CurrentCulture = culture;
 
             var cards = await new TunerVipCardService().GetVipCards();
             Assert.Equal(1990, cards[0].Price);

@@ -40,7 +40,7 @@ namespace cymeNo.Models
                         string[] k = j.Split(":");
                         TimeLabelInfo tInfo = new TimeLabelInfo();
                         tInfo.MidiNote = Convert.ToInt32(k[0]);
-                        tInfo.Position = Convert.ToDouble(k[1]);
+                        tInfo.Position = Convert.ToDouble(k[1], System.Globalization.CultureInfo.InvariantCulture);
                         tInfo.Title = k[2];
                         tInfo.Description = k[3];
                         tList.Add(tInfo);
