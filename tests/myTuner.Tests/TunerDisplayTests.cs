@@ -12,6 +12,7 @@ namespace myTuner.Tests
         public void EachDisplayShowsTheReadingInPortraitAndLandscapeGreenWithinTenCents()
         {
             StartApp();
+            Phone.Device.Rotate(DisplayOrientation.Landscape); // the phone is held sideways when the displays are made
             var ruler = new TunerRulerView();
             var clock = new TunerClockView();
             var octave = new TunerOctaveView();
@@ -21,6 +22,11 @@ namespace myTuner.Tests
             {
                 Phone.Device.Rotate(orientation);
                 Assert.All(new ContentView[] { ruler, clock, octave, piano }, v => Assert.EndsWith(orientation.ToString(), v.Content.GetType().Name));
+                // each scale spans the screen as it is turned now, in device-independent units
+                double dp = (orientation == DisplayOrientation.Portrait ? 1080 : 2340) / 2.75;
+                var widths = orientation == DisplayOrientation.Portrait ? new[] { dp - 60, dp - 70, dp, dp } : new[] { dp * 0.8, dp * 0.8, dp, dp };
+                Assert.Equal(widths.Select(w => Math.Round(w, 3)), new (View View, string Grid)[] { (ruler, "gridRule"), (clock, "grid"), (octave, "gridRule"), (piano, "gridKey") }
+                    .Select(v => Math.Round(Phone.Find<Grid>(v.Grid, v.View).ColumnDefinitions[1].Width.Value, 3)));
                 foreach (var (getFreq, cents) in new[] { (441.5, 6), (432.5, -30) })
                 {
                     foreach (dynamic view in new View[] { ruler, clock, octave, piano })

@@ -10,11 +10,11 @@ public partial class TunerClockViewLandscape : ContentView
     Line[] lineDash;
     public TunerClockViewLandscape()
     {
-        clockWidth = DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density * 0.8;
-        // Caps the radius at 0.7 of the display width when the computed radius would exceed the
-        // display width.
-        if (clockWidth / 2 > DeviceDisplay.MainDisplayInfo.Width)
-            clockWidth = DeviceDisplay.MainDisplayInfo.Width * 2 * 0.7;//用于横向时做一个尺寸限制
+        clockWidth = Math.Max(DeviceDisplay.MainDisplayInfo.Width, DeviceDisplay.MainDisplayInfo.Height) / DeviceDisplay.MainDisplayInfo.Density * 0.8;
+        // Caps the radius at 0.7 of the display's short side (the landscape screen's height, in
+        // device-independent units) when the computed radius would exceed it.
+        if (clockWidth / 2 > Math.Min(DeviceDisplay.MainDisplayInfo.Width, DeviceDisplay.MainDisplayInfo.Height) / DeviceDisplay.MainDisplayInfo.Density)
+            clockWidth = Math.Min(DeviceDisplay.MainDisplayInfo.Width, DeviceDisplay.MainDisplayInfo.Height) / DeviceDisplay.MainDisplayInfo.Density * 2 * 0.7;//用于横向时做一个尺寸限制
         InitializeComponent();
         grid.ColumnDefinitions[1].Width = clockWidth;
         lineCents.HeightRequest = clockWidth / 2;

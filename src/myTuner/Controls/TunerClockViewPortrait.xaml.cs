@@ -22,7 +22,7 @@ public partial class TunerClockViewPortrait : ContentView
     public TunerClockViewPortrait()
     {
         //初始化时把音高尺刻度条的长度初始化为屏幕宽度-70d，用来定义lineCents的长度
-        clockWidth=DeviceDisplay.Current.MainDisplayInfo.Width/DeviceDisplay.Current.MainDisplayInfo.Density-70d;
+        clockWidth=Math.Min(DeviceDisplay.Current.MainDisplayInfo.Width, DeviceDisplay.Current.MainDisplayInfo.Height)/DeviceDisplay.Current.MainDisplayInfo.Density-70d;
 
         InitializeComponent();
         //必须在调用InitializeComponent语句之后使用颜色变量，否则会挂掉

@@ -20,10 +20,10 @@ public partial class TunerOctaveViewLandscape : ContentView
 	Label[] labNotes = new Label[12];
 	Line[] lines = new Line[12];
 	/// <summary>
-	/// In landscape the physical height is the long side, so it is divided by density to give the
-	/// width in device-independent units.
+	/// In landscape the width is the physical long side, whichever way the phone is held, so it is
+	/// divided by density to give the width in device-independent units.
 	/// </summary>
-	private static double displayWidth = DeviceDisplay.MainDisplayInfo.Height 
+	private static double displayWidth = Math.Max(DeviceDisplay.MainDisplayInfo.Width, DeviceDisplay.MainDisplayInfo.Height)
 		/ DeviceDisplay.MainDisplayInfo.Density;
 
 

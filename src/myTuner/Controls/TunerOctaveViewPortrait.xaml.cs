@@ -17,10 +17,10 @@ public partial class TunerOctaveViewPortrait : ContentView
 	Label[] labNotes = new Label[12];
 	Line[] lines = new Line[12];
 	/// <summary>
-	/// In portrait the physical width is the short side, and dividing by density converts it to
-	/// device-independent units.
+	/// In portrait the width is the physical short side, whichever way the phone is held, and
+	/// dividing by density converts it to device-independent units.
 	/// </summary>
-	private static double displayWidth = DeviceDisplay.MainDisplayInfo.Width 
+	private static double displayWidth = Math.Min(DeviceDisplay.MainDisplayInfo.Width, DeviceDisplay.MainDisplayInfo.Height)
 		/ DeviceDisplay.MainDisplayInfo.Density;
 
 

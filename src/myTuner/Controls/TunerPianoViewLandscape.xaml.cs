@@ -23,10 +23,10 @@ public partial class TunerPianoViewLandscape : ContentView
     private int lastIndex = -1;
     private double lastOctave = -1;
     /// <summary>
-    /// Landscape uses the display height as the width in device-independent units, which assumes
-    /// Height is the long side when turned.
+    /// Landscape uses the display's long side as the width in device-independent units, whichever
+    /// way the phone is held when the type first loads.
     /// </summary>
-    static double displayWidth = DeviceDisplay.Current.MainDisplayInfo.Height / DeviceDisplay.Current.MainDisplayInfo.Density;
+    static double displayWidth = Math.Max(DeviceDisplay.Current.MainDisplayInfo.Width, DeviceDisplay.Current.MainDisplayInfo.Height) / DeviceDisplay.Current.MainDisplayInfo.Density;
 
     public TunerPianoViewLandscape()
 	    {

@@ -22,10 +22,10 @@ public partial class TunerPianoViewPortrait : ContentView
     private int lastIndex = -1;
     private double lastOctave = -1;
     /// <summary>
-    /// Portrait uses the display width; like the landscape version it is read once when the type
-    /// first loads.
+    /// Portrait uses the display's short side; like the landscape version it is read once when the
+    /// type first loads.
     /// </summary>
-    static double displayWidth = DeviceDisplay.Current.MainDisplayInfo.Width / DeviceDisplay.Current.MainDisplayInfo.Density;
+    static double displayWidth = Math.Min(DeviceDisplay.Current.MainDisplayInfo.Width, DeviceDisplay.Current.MainDisplayInfo.Height) / DeviceDisplay.Current.MainDisplayInfo.Density;
 
     public TunerPianoViewPortrait()
 	    {

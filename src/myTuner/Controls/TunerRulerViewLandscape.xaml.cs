@@ -6,10 +6,10 @@ public partial class TunerRulerViewLandscape : ContentView
 {
     double distance;
     /// <summary>
-    /// Sized from the display's height, not width, so in landscape the ruler spans 80% of the
-    /// shorter side in device-independent units.
+    /// Sized from the display's long side, so in landscape the ruler spans 80% of the screen's
+    /// width in device-independent units.
     /// </summary>
-    double ruleWidth = DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density * 0.8;
+    double ruleWidth = Math.Max(DeviceDisplay.MainDisplayInfo.Width, DeviceDisplay.MainDisplayInfo.Height) / DeviceDisplay.MainDisplayInfo.Density * 0.8;
     double ruleHeight = 40;
 
     public TunerRulerViewLandscape()

@@ -16,7 +16,7 @@ public partial class TunerRulerViewPortrait : ContentView
         InitializeComponent();
 
         // 确定初始长度
-        ruleWidth = DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density - 60;
+        ruleWidth = Math.Min(DeviceDisplay.MainDisplayInfo.Width, DeviceDisplay.MainDisplayInfo.Height) / DeviceDisplay.MainDisplayInfo.Density - 60;
         // The middle column gets the screen width in device-independent units, minus the two
         // 30-wide side columns. For example, 1080 px at density 2.75 gives 392.7 - 60 = 332.7.
         gridRule.ColumnDefinitions[1].Width = ruleWidth;
