@@ -213,6 +213,7 @@ public partial class TunerPage : ContentPage
         Application.Current.RequestedThemeChanged += App_RequestedThemeChanged;
 
         LoadTuners();
+        DeviceDisplay.Current.KeepScreenOn = true;
         AudioStreamOpen();
 
     }
@@ -582,13 +583,14 @@ public partial class TunerPage : ContentPage
     /// <param name="sender"></param>
     private void App_Resume(App sender)
     {
-        DeviceDisplay.Current.KeepScreenOn = true;
         SetThemeLight();
-        // The stream is reopened only when this page was the one visible before the app slept.
+        // The stream is reopened and the screen kept on only when this page was the one visible
+        // before the app slept.
         if (isDisappear)
         {
             return;
         }
+        DeviceDisplay.Current.KeepScreenOn = true;
         AudioStreamOpen();
     }
 
