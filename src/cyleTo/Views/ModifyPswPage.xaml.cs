@@ -39,7 +39,8 @@ public partial class ModifyPswPage : ContentPage
             return;
         }
 
-        Models.TunerUser user = viewModel.localUser;
+        // A copy, so the signed-in user keeps the old password if the backend refuses the change.
+        Models.TunerUser user = new Models.TunerUser { Id = viewModel.localUser.Id, PhoneNumber = viewModel.localUser.PhoneNumber, RegisterTime = viewModel.localUser.RegisterTime };
         user.Password = entryPsw.Text;
         labTip.Text = await viewModel.ModifyUser(user);
 
