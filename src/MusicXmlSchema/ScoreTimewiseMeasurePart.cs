@@ -52,8 +52,41 @@ namespace MusicXmlSchema
         [System.Xml.Serialization.XmlIgnore()]
         private System.Collections.ObjectModel.Collection<Bookmark> bookmark;
         
+        [System.Xml.Serialization.XmlIgnore()]
+        private System.Collections.ObjectModel.Collection<object> items;
+        
+        /// <summary>
+        /// The measure's music data in the document's order, so that notes, backups and forwards of
+        /// several voices read and write back as they stand; the collections of one kind below are
+        /// views of it.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("note", typeof(Note), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("backup", typeof(Backup), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("forward", typeof(Forward), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("direction", typeof(Direction), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("attributes", typeof(Attributes), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("harmony", typeof(Harmony), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("figured-bass", typeof(FiguredBass), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("print", typeof(Print), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("sound", typeof(Sound), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("barline", typeof(Barline), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("grouping", typeof(Grouping), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("link", typeof(Link), Namespace = "")]
+        [System.Xml.Serialization.XmlElementAttribute("bookmark", typeof(Bookmark), Namespace = "")]
+        public System.Collections.ObjectModel.Collection<object> Items
+        {
+            get
+            {
+                return this.items;
+            }
+            private set
+            {
+                this.items = value;
+            }
+        }
+        
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("note", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Note> Note
         {
             get
@@ -78,23 +111,24 @@ namespace MusicXmlSchema
         
         public ScoreTimewiseMeasurePart()
         {
-            this.note = new System.Collections.ObjectModel.Collection<Note>();
-            this.backup = new System.Collections.ObjectModel.Collection<Backup>();
-            this.forward = new System.Collections.ObjectModel.Collection<Forward>();
-            this.direction = new System.Collections.ObjectModel.Collection<Direction>();
-            this.attributes = new System.Collections.ObjectModel.Collection<Attributes>();
-            this.harmony = new System.Collections.ObjectModel.Collection<Harmony>();
-            this.figuredBass = new System.Collections.ObjectModel.Collection<FiguredBass>();
-            this.print = new System.Collections.ObjectModel.Collection<Print>();
-            this.sound = new System.Collections.ObjectModel.Collection<Sound>();
-            this.barline = new System.Collections.ObjectModel.Collection<Barline>();
-            this.grouping = new System.Collections.ObjectModel.Collection<Grouping>();
-            this.link = new System.Collections.ObjectModel.Collection<Link>();
-            this.bookmark = new System.Collections.ObjectModel.Collection<Bookmark>();
+            this.items = new System.Collections.ObjectModel.Collection<object>();
+            this.note = new System.Collections.ObjectModel.Collection<Note>(new MusicDataList<Note>(this.items));
+            this.backup = new System.Collections.ObjectModel.Collection<Backup>(new MusicDataList<Backup>(this.items));
+            this.forward = new System.Collections.ObjectModel.Collection<Forward>(new MusicDataList<Forward>(this.items));
+            this.direction = new System.Collections.ObjectModel.Collection<Direction>(new MusicDataList<Direction>(this.items));
+            this.attributes = new System.Collections.ObjectModel.Collection<Attributes>(new MusicDataList<Attributes>(this.items));
+            this.harmony = new System.Collections.ObjectModel.Collection<Harmony>(new MusicDataList<Harmony>(this.items));
+            this.figuredBass = new System.Collections.ObjectModel.Collection<FiguredBass>(new MusicDataList<FiguredBass>(this.items));
+            this.print = new System.Collections.ObjectModel.Collection<Print>(new MusicDataList<Print>(this.items));
+            this.sound = new System.Collections.ObjectModel.Collection<Sound>(new MusicDataList<Sound>(this.items));
+            this.barline = new System.Collections.ObjectModel.Collection<Barline>(new MusicDataList<Barline>(this.items));
+            this.grouping = new System.Collections.ObjectModel.Collection<Grouping>(new MusicDataList<Grouping>(this.items));
+            this.link = new System.Collections.ObjectModel.Collection<Link>(new MusicDataList<Link>(this.items));
+            this.bookmark = new System.Collections.ObjectModel.Collection<Bookmark>(new MusicDataList<Bookmark>(this.items));
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("backup", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Backup> Backup
         {
             get
@@ -118,7 +152,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("forward", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Forward> Forward
         {
             get
@@ -142,7 +176,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("direction", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Direction> Direction
         {
             get
@@ -166,7 +200,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("attributes", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Attributes> Attributes
         {
             get
@@ -190,7 +224,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("harmony", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Harmony> Harmony
         {
             get
@@ -214,7 +248,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("figured-bass", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<FiguredBass> FiguredBass
         {
             get
@@ -238,7 +272,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("print", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Print> Print
         {
             get
@@ -262,7 +296,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("sound", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Sound> Sound
         {
             get
@@ -286,7 +320,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("barline", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Barline> Barline
         {
             get
@@ -310,7 +344,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("grouping", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Grouping> Grouping
         {
             get
@@ -334,7 +368,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("link", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Link> Link
         {
             get
@@ -358,7 +392,7 @@ namespace MusicXmlSchema
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("bookmark", Namespace = "")]
+        [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.ObjectModel.Collection<Bookmark> Bookmark
         {
             get

@@ -1,3 +1,4 @@
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using cymeNo.Helper;
 using MusicXmlSchema;
@@ -38,6 +39,14 @@ namespace myTuner.Tests
             Assert.Equal(AboveBelow.Above, notations.Slur[0].Placement);
             var breath = notations.Articulations[0].BreathMark[0];
             Assert.Equal((AboveBelow.Below, BreathMarkValue.Comma), (breath.Placement, breath.Value));
+
+            // two voices: the backup between them keeps its place when the measure is written back
+            var serializer = new XmlSerializer(typeof(ScorePartwisePartMeasure), new XmlRootAttribute("measure"));
+            var measure = serializer.Deserialize(new StringReader(
+                "<measure><note><duration>2</duration><voice>1</voice></note><backup><duration>2</duration></backup><note><duration>2</duration><voice>2</voice></note></measure>"));
+            var written = new StringWriter();
+            serializer.Serialize(written, measure);
+            Assert.Equal(new[] { "note", "backup", "note" }, XElement.Parse(written.ToString()).Elements().Select(e => e.Name.LocalName));
         }
 
         [Fact]
