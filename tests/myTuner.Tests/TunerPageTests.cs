@@ -66,7 +66,7 @@ namespace myTuner.Tests
 
             StartAgreed();
             Assert.True(Run(new SqliteDatabase().GetAgreementItemAsync()).Single().PrivateAgreement);
-            Assert.True(Phone.Device.KeepScreenOn); // accepted on the shown tuner page, which keeps the screen on
+            Assert.True(Phone.WaitFor(() => Phone.Device.KeepScreenOn)); // accepted on the shown tuner page, which keeps the screen on
 
             StartApp();
             Assert.True(Phone.WaitFor(() => Field("pitchAnalysis") != null));
