@@ -356,7 +356,7 @@ public partial class TunerPage : ContentPage
         // skipped.
         if (!localSettingViewModel.isBuy)
         {
-            clockView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
+            rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
 
             //需购买会员
             labSuggest.Text = "购买会员轻松调音";
@@ -379,7 +379,7 @@ public partial class TunerPage : ContentPage
                 }
                 labSuggest.Text = "未在任何弦";
                 labSuggest.TextColor = Colors.Red.WithAlpha(0.6f);
-                clockView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
+                rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
 
                 // Auto mode scans every string of the current tuning and highlights each one whose
                 // MIDI note equals the detected note after truncation, so a detection at 52.9
@@ -436,7 +436,7 @@ public partial class TunerPage : ContentPage
                     double f = PitchDSP.Notes.FrequencyFromNote(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote);
 
                     //比标准低
-                    clockView.ResetNote(dGetFreq, strLabNoteONew, f, -50, strLabNoteONew1, strLabNoteONew0);
+                    rulerView.ResetNote(dGetFreq, strLabNoteONew, f, -50, strLabNoteONew1, strLabNoteONew0);
 
                     labSuggest.Text = "太低，多紧点，正调" + tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].Title;
                     labSuggest.TextColor = Colors.Red.WithAlpha(0.6f);
@@ -450,7 +450,7 @@ public partial class TunerPage : ContentPage
                     string strLabNoteONew1 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote - 1);
                     double f = PitchDSP.Notes.FrequencyFromNote(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote);
                     //比标准高
-                    clockView.ResetNote(dGetFreq, strLabNoteONew, f, 50, strLabNoteONew1, strLabNoteONew0);
+                    rulerView.ResetNote(dGetFreq, strLabNoteONew, f, 50, strLabNoteONew1, strLabNoteONew0);
 
                     labSuggest.Text = "太高，多松点，正调" + tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].Title;
                     labSuggest.TextColor = Colors.Red.WithAlpha(0.6f);
@@ -461,7 +461,7 @@ public partial class TunerPage : ContentPage
                 if (tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote == (int)dNote)
                 {
                     //准
-                    clockView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
+                    rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
                     ShakeStringLine(lineList[SelectedTimeLableIndex]);
                     if (iCents >= -10 && iCents <= 10)
                     {
@@ -493,7 +493,7 @@ public partial class TunerPage : ContentPage
         }
         else
         {
-            clockView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
+            rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
         }
     }
 
@@ -886,7 +886,7 @@ public partial class TunerPage : ContentPage
             double f = PitchDSP.Notes.FrequencyFromNote(noteINew);
             double f0 = PitchDSP.Notes.FrequencyFromNote(noteINew + 1);
             double f1 = PitchDSP.Notes.FrequencyFromNote(noteINew - 1);
-            clockView.ResetNote(f, strLabNoteONew, f, 0, strLabNoteONew1, strLabNoteONew0);
+            rulerView.ResetNote(f, strLabNoteONew, f, 0, strLabNoteONew1, strLabNoteONew0);
 
             return;
         }
@@ -927,7 +927,7 @@ public partial class TunerPage : ContentPage
         double f4 = PitchDSP.Notes.FrequencyFromNote(noteI - 1);
         // The ruler is centred on the selected string's target at 0 cents until the next detection
         // arrives.
-        clockView.ResetNote(f2, strLabNoteO, f2, 0, strLabNoteO1, strLabNoteO0);
+        rulerView.ResetNote(f2, strLabNoteO, f2, 0, strLabNoteO1, strLabNoteO0);
 
     }
 
