@@ -22,7 +22,7 @@ public partial class TunerClockViewLandscape : ContentView
         lineDash = new Line[2];
         // 1.8 degrees per cent, so the 100-cent range from -50 to +50 spans the 180-degree half
         // circle, and ±50 cents sits at ±90 degrees.
-        double angle = 1.8;
+        double angleInterval = 1.8;
         for (int index = -50; index <= 50; index++)//-50~+50
         {
             Line line1 = new Line
@@ -60,7 +60,7 @@ public partial class TunerClockViewLandscape : ContentView
             double Origin_x = 0;
             double Origin_y = 0;
             double radius = (clockWidth) / 2;
-            double currentAngle = index * angle;//角度值
+            double currentAngle = index * angleInterval;//角度值
             // The angle is measured from the vertical and grows clockwise, so 0 cents lands at top
             // centre (x = clockWidth/2, y = 0) and +50 lands at the right end (x = clockWidth, y =
             // clockWidth/2).
@@ -100,9 +100,9 @@ public partial class TunerClockViewLandscape : ContentView
             // The dashed lines mark the ±10-cent edges (±18 degrees), and their length of
             // clockWidth/2 reaches from the rim to the centre.
             if (index == 0)
-                lineAngle = -1 * 10 * angle;//-10
+                lineAngle = -1 * 10 * angleInterval;//-10
             else
-                lineAngle = 10 * angle;//10
+                lineAngle = 10 * angleInterval;//10
             double alpha = 90 - lineAngle; //Translate角度值，以0度做0,顺时针增大
             double x_temp = Origin_x + radius * Math.Cos(alpha * 3.14 / 180); //Translate值
             x_temp = clockWidth / 2 + x_temp;    //源坐标系X轴刻度起点位置
@@ -116,33 +116,33 @@ public partial class TunerClockViewLandscape : ContentView
         //添加数字
         for (int index = -4; index <= 4; index++)//-4~+4
         {
-            Label LabNumber = new Label
+            Label labNumber = new Label
             {
                 FontSize = 12,
                 HorizontalOptions = LayoutOptions.Start,
                 VerticalOptions = LayoutOptions.Start
             };
-            if (index > 0) LabNumber.Text = "+" + (index * 10).ToString();
-            if (index == 0) LabNumber.Text = "  0";
-            if (index < 0) LabNumber.Text = (index * 10).ToString();
+            if (index > 0) labNumber.Text = "+" + (index * 10).ToString();
+            if (index == 0) labNumber.Text = "  0";
+            if (index < 0) labNumber.Text = (index * 10).ToString();
 
-            grid.Children.Add(LabNumber);
-            Grid.SetRow(LabNumber, 0);
-            Grid.SetColumn(LabNumber, 1);
+            grid.Children.Add(labNumber);
+            Grid.SetRow(labNumber, 0);
+            Grid.SetColumn(labNumber, 1);
             double Origin_x = 0;
             double Origin_y = 0;
             // Pulled 25 in from the rim so the numbers sit inside the ticks, whose longest length
             // is 20.
             double radius = (clockWidth) / 2 - 25;
-            double currentAngle = index * 10 * angle;//角度值
+            double currentAngle = index * 10 * angleInterval;//角度值
             double alpha = 90 - currentAngle; //Translate角度值，以0度做0,顺时针增大
             double x_temp = Origin_x + radius * Math.Cos(alpha * 3.14 / 180); //Translate值
             x_temp = clockWidth / 2 + x_temp;    //源坐标系X轴刻度起点位置
             double y_temp = Origin_y + radius * Math.Sin(alpha * 3.14 / 180); //Translate值
             y_temp = clockWidth / 2 - y_temp;    //源坐标系Y轴刻度起点位置
-            LabNumber.TranslateTo(x_temp - 10, y_temp - 2, 250);
-            LabNumber.AnchorX = 0.5;
-            LabNumber.AnchorY = 0;
+            labNumber.TranslateTo(x_temp - 10, y_temp - 2, 250);
+            labNumber.AnchorX = 0.5;
+            labNumber.AnchorY = 0;
         }
     }
     public void ResetNote(double getfreq, string note, double notefreq, int cents, string dnote, string unote)

@@ -4,14 +4,14 @@ namespace myTuner.Controls;
 
 public partial class TunerOctaveViewPortrait : ContentView
 {
-	double d;
+	double firstGap;
 	/// <summary>
 	/// Only 95% of the screen width is used for the ruler, and the remaining 5% is split as margin
 	/// on both sides.
 	/// </summary>
 	double ruleWidth = displayWidth * 0.95;
 	double ruleHeight = 40;
-	double b = 1.059463094;
+	double semitoneRatio = 1.059463094;
 	double edgeDistance = displayWidth *0.05/2;
 
 	Label[] labNotes = new Label[12];
@@ -29,21 +29,21 @@ public partial class TunerOctaveViewPortrait : ContentView
 		InitializeComponent();
 		
 		//求出常数a
-		d = ruleWidth * (Math.Pow(1.059463094, 1) - 1)
-   			/(Math.Pow(1.059463094, 11) - 1);
+		firstGap = ruleWidth * (Math.Pow(semitoneRatio, 1) - 1)
+   			/(Math.Pow(semitoneRatio, 11) - 1);
 
 		//修改gridRule的列定义
 		gridRule.ColumnDefinitions[1].Width = displayWidth;
 
 
-		// Gaps between ticks, with dl[0] = 0 so tick 0 sits at the margin; each later gap is b
-		// times the one before.
+		// Gaps between ticks, with dl[0] = 0 so tick 0 sits at the margin; each later gap is
+		// semitoneRatio times the one before.
 		double[] dl = new double[12];
 		dl[0] = 0;
-		dl[1] = d;			//dl[1]=a
+		dl[1] = firstGap;			//dl[1]=a
 		for(int i = 2; i < 12; i++)
 		{
-			dl[i] = dl[i-1]*b;
+			dl[i] = dl[i-1]*semitoneRatio;
 		}
 
 		//画线
@@ -63,7 +63,7 @@ public partial class TunerOctaveViewPortrait : ContentView
 			Grid.SetRow(lines[i], 0);
 
 			// The tick position is the margin plus the sum of gaps up to i. For example, tick 2 =
-			// edgeDistance + d + d*b.
+			// edgeDistance + firstGap + firstGap*semitoneRatio.
 			double xDis = edgeDistance;
 			for(int j = 0; j <= i; j++)
 			{
@@ -99,8 +99,8 @@ public partial class TunerOctaveViewPortrait : ContentView
 
 		int octave = PitchDSP.Notes.Octave(PitchDSP.Notes.NoteFromPitch(notefreq));
 
-		double leftFreq = PitchDSP.Notes.FrequencyFromNote((double)((octave+1)*12));
-		double rightFreq = PitchDSP.Notes.FrequencyFromNote((double)((octave+1)*12+11));
+		double leftFreq = PitchDSP.Notes.FrequencyFromNote((octave+1)*12);
+		double rightFreq = PitchDSP.Notes.FrequencyFromNote((octave+1)*12+11);
 		double k = ruleWidth/(rightFreq-leftFreq);
 		double midFreq = (rightFreq-leftFreq)/2 + leftFreq;
 		// The offset is linear in Hz and measured from the octave's middle frequency, because

@@ -32,14 +32,14 @@ public partial class TunerPianoViewPortrait : ContentView
 		InitializeComponent(); 
         listPianoKey = new List<int>();
         gridKey.ColumnDefinitions[1].Width = displayWidth;
-        // Each of the 52 white keys gets an equal share of the width; at 416 units, l is 8, a
-        // black key is 5.33 wide and 24 tall, a white key 40 tall.
-        double l = displayWidth / 52;
-        double lX = 0;
-        double wX = l * 2 / 3;
+        // Each of the 52 white keys gets an equal share of the width; at 416 units, whiteKeyWidth is
+        // 8, a black key is 5.33 wide and 24 tall, a white key 40 tall.
+        double whiteKeyWidth = displayWidth / 52;
+        double whiteX = 0;
+        double blackKeyWidth = whiteKeyWidth * 2 / 3;
         // Black keys start two thirds of a white key in, so each one straddles the boundary
         // between two white keys.
-        double bX = wX;
+        double blackX = blackKeyWidth;
         //Width 52
         for (int i = 0; i <= 102; i++)
 	        {
@@ -53,22 +53,22 @@ public partial class TunerPianoViewPortrait : ContentView
                     Fill = new SolidColorBrush(Colors.GhostWhite),
                     VerticalOptions = LayoutOptions.Start,
                     HorizontalOptions = LayoutOptions.Start,
-                    WidthRequest = l,
-                    HeightRequest = l * 5
+                    WidthRequest = whiteKeyWidth,
+                    HeightRequest = whiteKeyWidth * 5
                 };
 
                 borders[i] = wRec;
 
                 gridKey.Children.Add(wRec);
                 Grid.SetColumn(wRec, 1);
-                wRec.TranslateTo(lX, 0, 250, null);
-                lX = lX + l;
+                wRec.TranslateTo(whiteX, 0, 250, null);
+                whiteX = whiteX + whiteKeyWidth;
                 }
 	        }
 
         // Odd slots with no black key between neighbouring white keys; they are added hidden only
         // to keep the spacing and are left out of borders.
-        List<int> TTList = new List<int>{3, 9, 17, 23, 31, 37, 45, 51, 59, 65, 73, 79, 87, 93, 101};
+        List<int> hiddenBlackSlots = new List<int>{3, 9, 17, 23, 31, 37, 45, 51, 59, 65, 73, 79, 87, 93, 101};
         for (int j = 0; j <= 102; j++)
             {
             if (j % 2 != 0)
@@ -81,11 +81,11 @@ public partial class TunerPianoViewPortrait : ContentView
                     Fill = new SolidColorBrush(Colors.Black),
                     VerticalOptions = LayoutOptions.Start,
                     HorizontalOptions = LayoutOptions.Start,
-                    WidthRequest = wX,
-                    HeightRequest = l * 3
+                    WidthRequest = blackKeyWidth,
+                    HeightRequest = whiteKeyWidth * 3
                 };
                  
-                if (TTList.Contains(j))
+                if (hiddenBlackSlots.Contains(j))
                     {
                     bRec.IsVisible = false;
                     }
@@ -98,8 +98,8 @@ public partial class TunerPianoViewPortrait : ContentView
                 Grid.SetColumn(bRec, 1);
                 // The offset is applied by an animation, so keys slide into place over 250 ms
                 // rather than appearing at once.
-                bRec.TranslateTo(bX, 0, 250, null);
-                bX = bX + l;
+                bRec.TranslateTo(blackX, 0, 250, null);
+                blackX = blackX + whiteKeyWidth;
                }
             }
         // Collects the 88 real keys (52 white plus 36 black) so that listPianoKey[k] is the slot
@@ -144,9 +144,9 @@ public partial class TunerPianoViewPortrait : ContentView
                 {
                 // The previous octave covers keys (octave+1)*12-21 to +11; octave 4 gives keys
                 // 39..50. Only white keys get shaded, so only they are reset.
-                int minlast = Convert.ToInt32((lastOctave + 1) * 12 - 21);
-                int maxlast = Convert.ToInt32((lastOctave + 1) * 12 + 11 - 21);
-                for (int i = minlast; i <= maxlast; i++)
+                int minLastKey = Convert.ToInt32((lastOctave + 1) * 12 - 21);
+                int maxLastKey = Convert.ToInt32((lastOctave + 1) * 12 + 11 - 21);
+                for (int i = minLastKey; i <= maxLastKey; i++)
                     {
                     // The lowest and highest octaves run past the keyboard, so out-of-range keys
                     // are skipped.
@@ -160,10 +160,10 @@ public partial class TunerPianoViewPortrait : ContentView
                         }
                     }
                 }
-            int minOctave = Convert.ToInt32((newOctave + 1) * 12 - 21);
-            int maxOctave = Convert.ToInt32((newOctave + 1) * 12 + 11 - 21);
+            int minKey = Convert.ToInt32((newOctave + 1) * 12 - 21);
+            int maxKey = Convert.ToInt32((newOctave + 1) * 12 + 11 - 21);
 
-                for (int i = minOctave; i <= maxOctave; i++)
+                for (int i = minKey; i <= maxKey; i++)
                    {
                    if (i >= 0 && i <= 87)
                         {

@@ -31,7 +31,7 @@ public partial class TunerRulerViewLandscape : ContentView
         {
             if (i % 2 == 0)
             {
-                Line l1 = new Line()
+                Line line = new Line()
                 {
                     X1 = 0,
                     Y1 = 0,
@@ -43,24 +43,24 @@ public partial class TunerRulerViewLandscape : ContentView
 
                 if (i % 10 == 0)
                 {
-                    l1.Y2 = ruleHeight / 2;
-                    l1.StrokeThickness = 1;
+                    line.Y2 = ruleHeight / 2;
+                    line.StrokeThickness = 1;
                 } else
                 {
-                    l1.Y2 = ruleHeight / 4;
-                    l1.StrokeThickness = 0.5;
+                    line.Y2 = ruleHeight / 4;
+                    line.StrokeThickness = 0.5;
                 }
 
-                l1.Stroke = Colors.Gold;
+                line.Stroke = Colors.Gold;
 
-                gridRule.Children.Add(l1);
+                gridRule.Children.Add(line);
 
-                Grid.SetRow(l1, 0);
-                Grid.SetColumn(l1, 1);
+                Grid.SetRow(line, 0);
+                Grid.SetColumn(line, 1);
 
                 // All ticks start at the column's left edge and are shifted right by translation,
                 // so spacing depends on distance alone.
-                l1.TranslateTo(tx, ty);
+                line.TranslateTo(tx, ty);
 
                 tx += distance * 2;
             }
@@ -70,7 +70,7 @@ public partial class TunerRulerViewLandscape : ContentView
         for (int i=-4;i<=4;i++)
         {
             // Labels run -40 to +40; i = -4 gives 10 * distance, i = 4 gives 90 * distance.
-            double tx2 = (5 + i) * 10 * distance;
+            double labelX = (5 + i) * 10 * distance;
             Label lab = new Label();
             if (i > 0)
                 lab.Text = $"+{i * 10}";
@@ -90,7 +90,7 @@ public partial class TunerRulerViewLandscape : ContentView
             Grid.SetRow(lab, 0);
             Grid.SetColumn(lab, 1);
             // The shift of 9 roughly centres the label text on its tick.
-            lab.TranslateTo( tx2- 9, 0);
+            lab.TranslateTo( labelX- 9, 0);
         }
 
         // The green zone spans 20 cents, matching the ±10 check in ResetNote.
@@ -102,21 +102,21 @@ public partial class TunerRulerViewLandscape : ContentView
         labDNote.Text = dnote;
         labUNote.Text = unote;
 
-        string sf = notefreq.ToString();
+        string noteFreqString = notefreq.ToString();
 
-        if (sf.Length > 6)
-            sf = sf.Substring(0, 6);
+        if (noteFreqString.Length > 6)
+            noteFreqString = noteFreqString.Substring(0, 6);
 
-        labNote.Text = $"{note}|{sf}Hz";
+        labNote.Text = $"{note}|{noteFreqString}Hz";
 
-        string sf2 = getfreq.ToString();
-        if (sf2.Length > 6)
-            sf2 = sf2.Substring(0, 6);
+        string getFreqString = getfreq.ToString();
+        if (getFreqString.Length > 6)
+            getFreqString = getFreqString.Substring(0, 6);
 
         if (cents > 0)
-            labCents.Text = $"+{cents}Cents|{sf2}Hz";
+            labCents.Text = $"+{cents}Cents|{getFreqString}Hz";
         else
-            labCents.Text = $"{cents}Cents|{sf2}Hz";
+            labCents.Text = $"{cents}Cents|{getFreqString}Hz";
 
         // The marker starts at the centre, so translating by cents * distance moves it to that
         // deviation.

@@ -33,7 +33,6 @@ public partial class TunerRulerViewPortrait : ContentView
 
         //生成刻度尺
         double startX = 0;
-        double startLableX = 0;
         // 51 ticks with 50 gaps of 2*spaceDistance add up to exactly ruleWidth.
         for (int i = 0; i <= 100; i++)
         {
@@ -56,7 +55,7 @@ public partial class TunerRulerViewPortrait : ContentView
                 line.Stroke = Colors.Black; // 设置线条颜色
 
                 gridRule.Add(line, 1, 0);
-                line.TranslateTo(startX, startLableX);
+                line.TranslateTo(startX, 0);
                 startX = startX + line.StrokeThickness + spaceDistance *2;
             }
         }
@@ -68,21 +67,21 @@ public partial class TunerRulerViewPortrait : ContentView
         for (int i = -4; i <= 4; i++)
         {
             // i = -4 gives 10*distance, the -40 mark, because x = 0 is -50.
-            double xx = (5 + i) * 10 * distance;
-            var shape = new Label();
+            double labelX = (5 + i) * 10 * distance;
+            var lab = new Label();
             if (i > 0)
-                shape.Text = "+" + (i * 10).ToString();
+                lab.Text = "+" + (i * 10).ToString();
             if (i == 0)
-                shape.Text = "  0";
+                lab.Text = "  0";
             if (i < 0)
-                shape.Text = (i * 10).ToString();
-            shape.FontSize = 12;
-            shape.HorizontalOptions = LayoutOptions.Start;
-            shape.VerticalOptions = Microsoft.Maui.Controls.LayoutOptions.End;
-            gridRule.Children.Add(shape);
-            Grid.SetRow(shape, 0);
-            Grid.SetColumn(shape, 1);
-            shape.TranslateTo(xx-10, 00); //-10为数字修正距离
+                lab.Text = (i * 10).ToString();
+            lab.FontSize = 12;
+            lab.HorizontalOptions = LayoutOptions.Start;
+            lab.VerticalOptions = LayoutOptions.End;
+            gridRule.Children.Add(lab);
+            Grid.SetRow(lab, 0);
+            Grid.SetColumn(lab, 1);
+            lab.TranslateTo(labelX-10, 0); //-10为数字修正距离
 
         }
 
@@ -129,7 +128,7 @@ public partial class TunerRulerViewPortrait : ContentView
 
         if (cents >= -10 && cents <= 10)
         {
-			borderBingo.BackgroundColor = Colors.LightGreen.WithAlpha((float)0.5);
+			borderBingo.BackgroundColor = Colors.LightGreen.WithAlpha(0.5f);
             labCents.TextColor = Colors.Green;
             labGetFreq.TextColor = Colors.Green;
 
