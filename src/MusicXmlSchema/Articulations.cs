@@ -80,7 +80,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Accent.Count != 0));
+                return this.Accent.Count != 0;
             }
         }
         
@@ -123,7 +123,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.StrongAccent.Count != 0));
+                return this.StrongAccent.Count != 0;
             }
         }
         
@@ -145,7 +145,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Staccato.Count != 0));
+                return this.Staccato.Count != 0;
             }
         }
         
@@ -167,7 +167,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Tenuto.Count != 0));
+                return this.Tenuto.Count != 0;
             }
         }
         
@@ -189,7 +189,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.DetachedLegato.Count != 0));
+                return this.DetachedLegato.Count != 0;
             }
         }
         
@@ -211,7 +211,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Staccatissimo.Count != 0));
+                return this.Staccatissimo.Count != 0;
             }
         }
         
@@ -233,7 +233,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Spiccato.Count != 0));
+                return this.Spiccato.Count != 0;
             }
         }
         
@@ -255,7 +255,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Scoop.Count != 0));
+                return this.Scoop.Count != 0;
             }
         }
         
@@ -277,7 +277,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Plop.Count != 0));
+                return this.Plop.Count != 0;
             }
         }
         
@@ -299,7 +299,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Doit.Count != 0));
+                return this.Doit.Count != 0;
             }
         }
         
@@ -321,7 +321,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Falloff.Count != 0));
+                return this.Falloff.Count != 0;
             }
         }
         
@@ -343,7 +343,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.BreathMark.Count != 0));
+                return this.BreathMark.Count != 0;
             }
         }
         
@@ -365,7 +365,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Caesura.Count != 0));
+                return this.Caesura.Count != 0;
             }
         }
         
@@ -387,7 +387,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Stress.Count != 0));
+                return this.Stress.Count != 0;
             }
         }
         
@@ -409,7 +409,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Unstress.Count != 0));
+                return this.Unstress.Count != 0;
             }
         }
         
@@ -431,7 +431,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.SoftAccent.Count != 0));
+                return this.SoftAccent.Count != 0;
             }
         }
         
@@ -453,7 +453,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.OtherArticulation.Count != 0));
+                return this.OtherArticulation.Count != 0;
             }
         }
         

@@ -106,7 +106,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Note.Count != 0));
+                return this.Note.Count != 0;
             }
         }
         
@@ -148,7 +148,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Backup.Count != 0));
+                return this.Backup.Count != 0;
             }
         }
         
@@ -172,7 +172,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Forward.Count != 0));
+                return this.Forward.Count != 0;
             }
         }
         
@@ -196,7 +196,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Direction.Count != 0));
+                return this.Direction.Count != 0;
             }
         }
         
@@ -220,7 +220,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Attributes.Count != 0));
+                return this.Attributes.Count != 0;
             }
         }
         
@@ -244,7 +244,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Harmony.Count != 0));
+                return this.Harmony.Count != 0;
             }
         }
         
@@ -268,7 +268,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.FiguredBass.Count != 0));
+                return this.FiguredBass.Count != 0;
             }
         }
         
@@ -292,7 +292,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Print.Count != 0));
+                return this.Print.Count != 0;
             }
         }
         
@@ -316,7 +316,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Sound.Count != 0));
+                return this.Sound.Count != 0;
             }
         }
         
@@ -340,7 +340,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Barline.Count != 0));
+                return this.Barline.Count != 0;
             }
         }
         
@@ -364,7 +364,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Grouping.Count != 0));
+                return this.Grouping.Count != 0;
             }
         }
         
@@ -388,7 +388,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Link.Count != 0));
+                return this.Link.Count != 0;
             }
         }
         
@@ -412,7 +412,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Bookmark.Count != 0));
+                return this.Bookmark.Count != 0;
             }
         }
         

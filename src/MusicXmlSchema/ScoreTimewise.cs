@@ -57,7 +57,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Credit.Count != 0));
+                return this.Credit.Count != 0;
             }
         }
         

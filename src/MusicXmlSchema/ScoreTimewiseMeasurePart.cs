@@ -105,7 +105,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Note.Count != 0));
+                return this.Note.Count != 0;
             }
         }
         
@@ -147,7 +147,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Backup.Count != 0));
+                return this.Backup.Count != 0;
             }
         }
         
@@ -171,7 +171,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Forward.Count != 0));
+                return this.Forward.Count != 0;
             }
         }
         
@@ -195,7 +195,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Direction.Count != 0));
+                return this.Direction.Count != 0;
             }
         }
         
@@ -219,7 +219,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Attributes.Count != 0));
+                return this.Attributes.Count != 0;
             }
         }
         
@@ -243,7 +243,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Harmony.Count != 0));
+                return this.Harmony.Count != 0;
             }
         }
         
@@ -267,7 +267,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.FiguredBass.Count != 0));
+                return this.FiguredBass.Count != 0;
             }
         }
         
@@ -291,7 +291,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Print.Count != 0));
+                return this.Print.Count != 0;
             }
         }
         
@@ -315,7 +315,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Sound.Count != 0));
+                return this.Sound.Count != 0;
             }
         }
         
@@ -339,7 +339,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Barline.Count != 0));
+                return this.Barline.Count != 0;
             }
         }
         
@@ -363,7 +363,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Grouping.Count != 0));
+                return this.Grouping.Count != 0;
             }
         }
         
@@ -387,7 +387,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Link.Count != 0));
+                return this.Link.Count != 0;
             }
         }
         
@@ -411,7 +411,7 @@ namespace MusicXmlSchema
         {
             get
             {
-                return ((bool)(this.Bookmark.Count != 0));
+                return this.Bookmark.Count != 0;
             }
         }
         
