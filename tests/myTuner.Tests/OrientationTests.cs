@@ -13,12 +13,12 @@ namespace myTuner.Tests
             var ruler = new global::myTuner.Controls.TunerRulerView();
             Assert.IsType<global::myTuner.Controls.TunerRulerViewPortrait>(ruler.Content);
 
-            orientation.SeOrientation(DisplayOrientation.Landscape);
+            orientation.SetOrientation(DisplayOrientation.Landscape);
             Assert.Equal(DisplayOrientation.Landscape, Phone.Device.MainDisplayInfo.Orientation);
             Assert.Equal(2340, Phone.Device.MainDisplayInfo.Width);
             Assert.IsType<global::myTuner.Controls.TunerRulerViewLandscape>(ruler.Content);
 
-            orientation.SeOrientation(DisplayOrientation.Portrait);
+            orientation.SetOrientation(DisplayOrientation.Portrait);
             Assert.Equal(DisplayOrientation.Portrait, Phone.Device.MainDisplayInfo.Orientation);
             Assert.Equal(1080, Phone.Device.MainDisplayInfo.Width);
             Assert.IsType<global::myTuner.Controls.TunerRulerViewPortrait>(ruler.Content);

@@ -6,7 +6,7 @@ namespace cymeNo.Helper
 {
     public class DeviceOrientationService
     {
-        public void SeOrientation(DisplayOrientation orientation)
+        public void SetOrientation(DisplayOrientation orientation)
         {
             // Any value other than Landscape, including Portrait and Unknown, locks the screen to
             // portrait.

@@ -29,25 +29,25 @@ namespace cymeNo.Models
                 dicKeyLineFreq = new Dictionary<string, List<TimeLabelInfo>>();
                 // The expected form is "key@notes$key@notes", where notes are
                 // "midi:position:title:description" joined by '|'.
-                foreach (string c in TimeLabel.Split('$'))
+                foreach (string keyEntry in TimeLabel.Split('$'))
                 {
-                    string[] b = c.Split('@');
+                    string[] keyAndNotes = keyEntry.Split('@');
 
                     List<TimeLabelInfo> tList = new List<TimeLabelInfo>();
 
-                    foreach (string j in b[1].Split('|'))
+                    foreach (string note in keyAndNotes[1].Split('|'))
                     {
-                        string[] k = j.Split(":");
+                        string[] fields = note.Split(":");
                         TimeLabelInfo tInfo = new TimeLabelInfo();
-                        tInfo.MidiNote = Convert.ToInt32(k[0]);
-                        tInfo.Position = Convert.ToDouble(k[1], System.Globalization.CultureInfo.InvariantCulture);
-                        tInfo.Title = k[2];
-                        tInfo.Description = k[3];
+                        tInfo.MidiNote = Convert.ToInt32(fields[0]);
+                        tInfo.Position = Convert.ToDouble(fields[1], System.Globalization.CultureInfo.InvariantCulture);
+                        tInfo.Title = fields[2];
+                        tInfo.Description = fields[3];
                         tList.Add(tInfo);
                     }
 
                     // A repeated key makes Add throw, which aborts the setter partway through.
-                    dicKeyLineFreq.Add(b[0], tList);
+                    dicKeyLineFreq.Add(keyAndNotes[0], tList);
                 }
 
 

@@ -7,7 +7,7 @@ namespace cymeNo.Services
             var handler = new Xamarin.Android.Net.AndroidMessageHandler();
 
             handler.ServerCertificateCustomValidationCallback =
-                (httpRequestMessage, cert, cetChain, policyErrors) =>
+                (httpRequestMessage, cert, certChain, policyErrors) =>
                 {
                     if (cert != null && cert.Issuer.Equals("CN=localhost") && IsLocalHost(httpRequestMessage))
                     {
