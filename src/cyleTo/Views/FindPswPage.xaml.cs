@@ -17,9 +17,9 @@ public partial class FindPswPage : ContentPage
 	{
 		InitializeComponent();
 		this.viewModel = lsv;
-		var sendsMstap= new TapGestureRecognizer();
-		sendsMstap.Tapped += SendSmsTapGestureRecognizer_Tapped;
-		labSendSms.GestureRecognizers.Add(sendsMstap);
+		var sendSmsTap= new TapGestureRecognizer();
+		sendSmsTap.Tapped += SendSmsTapGestureRecognizer_Tapped;
+		labSendSms.GestureRecognizers.Add(sendSmsTap);
 		timerCountDown=new System.Timers.Timer();
 		timerCountDown.Interval = 1000;
 		timerCountDown.Elapsed += TimerCountDown_Elapsed;

@@ -31,10 +31,10 @@ public partial class LocalSettingPage : ContentPage
         logoutTapGestureRecognizer.NumberOfTapsRequired = 1;
         logoutTapGestureRecognizer.Tapped += TapLogout_Tapped;
         labLogout.GestureRecognizers.Add(logoutTapGestureRecognizer);
-		TapGestureRecognizer modifytTapGestureRecognizer = new TapGestureRecognizer();
-        modifytTapGestureRecognizer.NumberOfTapsRequired = 1;
-        modifytTapGestureRecognizer.Tapped += TapModifyPsw_Tapped;
-        labModifyPsw.GestureRecognizers.Add(modifytTapGestureRecognizer);
+		TapGestureRecognizer modifyTapGestureRecognizer = new TapGestureRecognizer();
+        modifyTapGestureRecognizer.NumberOfTapsRequired = 1;
+        modifyTapGestureRecognizer.Tapped += TapModifyPsw_Tapped;
+        labModifyPsw.GestureRecognizers.Add(modifyTapGestureRecognizer);
 		TapGestureRecognizer writeOffTapGestureRecognizer = new TapGestureRecognizer();
         writeOffTapGestureRecognizer.NumberOfTapsRequired = 1;
         writeOffTapGestureRecognizer.Tapped += TapWriteOff_Tapped;

@@ -31,9 +31,9 @@ public partial class RegisterPage : ContentPage
 
     private void TapPrivateA_Tapped(object? sender, TappedEventArgs e)
     {
-        Dictionary<string, object> vm = new Dictionary<string, object>();
-        vm.Add("IsPrivateAgreement", true);
-        Shell.Current.GoToAsync("userAgreementPage", true, vm);
+        Dictionary<string, object> navigationParameter = new Dictionary<string, object>();
+        navigationParameter.Add("IsPrivateAgreement", true);
+        Shell.Current.GoToAsync("userAgreementPage", true, navigationParameter);
     }
 
     System.Timers.Timer timerCountDown = null;
@@ -97,9 +97,9 @@ public partial class RegisterPage : ContentPage
     private void TapUserA_Tapped(object? sender, EventArgs e)
     {
 
-        Dictionary<string, object> vm = new Dictionary<string, object>();
-        vm.Add("IsTeacher", false);
-        Shell.Current.GoToAsync("userAgreementPage", true, vm);
+        Dictionary<string, object> navigationParameter = new Dictionary<string, object>();
+        navigationParameter.Add("IsTeacher", false);
+        Shell.Current.GoToAsync("userAgreementPage", true, navigationParameter);
     }
 
     // 注册按钮

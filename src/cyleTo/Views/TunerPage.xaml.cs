@@ -136,7 +136,7 @@ public partial class TunerPage : ContentPage
     /// <summary>
     /// 当前选择的弦位
     /// </summary>
-    int SelectedTimeLableIndex = -1;
+    int SelectedTimeLabelIndex = -1;
 
     /// <summary>
     /// 本地设置数据
@@ -234,18 +234,17 @@ public partial class TunerPage : ContentPage
             return;
         }
 
-        cyleTo.Controls.AgreementPopup user = new cyleTo.Controls.AgreementPopup();
-        user.Size = new Microsoft.Maui.Graphics.Size(DeviceDisplay.Current.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density * 0.9, DeviceDisplay.Current.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density * 0.7);
-        user.Color = Colors.White;
+        cyleTo.Controls.AgreementPopup agreementPopup = new cyleTo.Controls.AgreementPopup();
+        agreementPopup.Size = new Microsoft.Maui.Graphics.Size(DeviceDisplay.Current.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density * 0.9, DeviceDisplay.Current.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density * 0.7);
+        agreementPopup.Color = Colors.White;
         // The popup cannot be dismissed by tapping outside, so the user must give an explicit
         // answer.
-        user.CanBeDismissedByTappingOutsideOfPopup = false;
+        agreementPopup.CanBeDismissedByTappingOutsideOfPopup = false;
 
-        var result = await this.ShowPopupAsync(user);
+        var result = await this.ShowPopupAsync(agreementPopup);
         // A dismissed or declined popup leaves Agreemented false, and the popup will be shown
         // again on the next navigation.
-        bool r = Convert.ToBoolean(result);
-        if (r)
+        if (Convert.ToBoolean(result))
         {
 
         cymeNo.Models.Agreement agreement = new cymeNo.Models.Agreement();
@@ -367,7 +366,7 @@ public partial class TunerPage : ContentPage
 
         if (tunerIndex != -1)
         {
-            if (SelectedTimeLableIndex == -1)
+            if (SelectedTimeLabelIndex == -1)
             {
                 foreach (var l in labelList)
                 {
@@ -424,45 +423,45 @@ public partial class TunerPage : ContentPage
                 // When a string is selected and the detected note is below it, the ruler is drawn
                 // around the target note with cents pinned at -50, so the needle sits at the low
                 // edge instead of tracking the wrong note.
-                if (tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote > (int)dNote)
+                if (tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote > (int)dNote)
                 {
 
                     // The variable ending in 0 holds the note above and the one ending in 1 holds
                     // the note below. They are passed below-then-above, matching strNoteO0 and
                     // strNoteO1 in the other calls.
-                    string strLabNoteONew = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote);
-                    string strLabNoteONew0 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote + 1);
-                    string strLabNoteONew1 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote - 1);
-                    double f = PitchDSP.Notes.FrequencyFromNote(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote);
+                    string strLabNoteONew = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote);
+                    string strLabNoteONew0 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote + 1);
+                    string strLabNoteONew1 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote - 1);
+                    double f = PitchDSP.Notes.FrequencyFromNote(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote);
 
                     //比标准低
                     rulerView.ResetNote(dGetFreq, strLabNoteONew, f, -50, strLabNoteONew1, strLabNoteONew0);
 
-                    labSuggest.Text = "太低，多紧点，正调" + tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].Title;
+                    labSuggest.Text = "太低，多紧点，正调" + tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].Title;
                     labSuggest.TextColor = Colors.Red.WithAlpha(0.6f);
                     return;
                 }
                 // Same as above for a note that is too high, with the needle pinned at +50.
-                if (tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote < (int)dNote)
+                if (tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote < (int)dNote)
                 {
-                    string strLabNoteONew = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote);
-                    string strLabNoteONew0 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote + 1);
-                    string strLabNoteONew1 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote - 1);
-                    double f = PitchDSP.Notes.FrequencyFromNote(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote);
+                    string strLabNoteONew = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote);
+                    string strLabNoteONew0 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote + 1);
+                    string strLabNoteONew1 = PitchDSP.Notes.NoteOctaveString(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote - 1);
+                    double f = PitchDSP.Notes.FrequencyFromNote(tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote);
                     //比标准高
                     rulerView.ResetNote(dGetFreq, strLabNoteONew, f, 50, strLabNoteONew1, strLabNoteONew0);
 
-                    labSuggest.Text = "太高，多松点，正调" + tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].Title;
+                    labSuggest.Text = "太高，多松点，正调" + tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].Title;
                     labSuggest.TextColor = Colors.Red.WithAlpha(0.6f);
                     return;
                 }
                 // Only an exact note match shows the real cents offset and shakes the selected
                 // string.
-                if (tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLableIndex].MidiNote == (int)dNote)
+                if (tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote == (int)dNote)
                 {
                     //准
                     rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
-                    ShakeStringLine(lineList[SelectedTimeLableIndex]);
+                    ShakeStringLine(lineList[SelectedTimeLabelIndex]);
                     if (iCents >= -10 && iCents <= 10)
                     {
 
@@ -741,11 +740,11 @@ public partial class TunerPage : ContentPage
 
             imageBtnList[tunerIndex].Background = Colors.Blue.WithAlpha(0.5f);
 
-            cymeNo.Models.Tuner NewTuner = tunerList[tunerIndex];
-            imgInstrument.Source = ImageSource.FromUri(new Uri(FtpConstant.FileUrl + NewTuner.ImageUri));
+            cymeNo.Models.Tuner newTuner = tunerList[tunerIndex];
+            imgInstrument.Source = ImageSource.FromUri(new Uri(FtpConstant.FileUrl + newTuner.ImageUri));
 
             pickerKey.Items.Clear();
-            foreach (string key in NewTuner.dicKeyLineFreq.Keys)
+            foreach (string key in newTuner.dicKeyLineFreq.Keys)
             {
                 pickerKey.Items.Add(key);
             }
@@ -753,9 +752,9 @@ public partial class TunerPage : ContentPage
             // grid for the restored tuning.
             pickerKey.SelectedIndex = keyIndex;
 
-            labInstrument.Text = "调音器(" + NewTuner.Instrument + ")";
+            labInstrument.Text = "调音器(" + newTuner.Instrument + ")";
 
-            if (NewTuner.VideoUri != null && NewTuner.VideoUri != "")
+            if (newTuner.VideoUri != null && newTuner.VideoUri != "")
             {
                 labVideo.IsVisible = true;
             }
@@ -787,7 +786,7 @@ public partial class TunerPage : ContentPage
         labInstrument.Text = "调音器";
         labVideo.IsVisible = false;
         labTip.Text = "选择弦，仅调此弦";
-        SelectedTimeLableIndex = -1;
+        SelectedTimeLabelIndex = -1;
         if (mediaElement.IsVisible)
         {
             mediaElement.Stop();
@@ -822,21 +821,21 @@ public partial class TunerPage : ContentPage
         tunerIndex = Convert.ToInt32(imgBtn.StyleId);
         imgBtn.Background = Colors.Blue.WithAlpha(0.5f);
 
-        cymeNo.Models.Tuner NewTuner = tunerList[tunerIndex];
-        imgInstrument.Source = ImageSource.FromUri(new Uri(FtpConstant.FileUrl + NewTuner.ImageUri));
+        cymeNo.Models.Tuner newTuner = tunerList[tunerIndex];
+        imgInstrument.Source = ImageSource.FromUri(new Uri(FtpConstant.FileUrl + newTuner.ImageUri));
 
         pickerKey.Items.Clear();
         // A new instrument always starts on its first tuning.
         keyIndex = 0;
-        foreach (string key in NewTuner.dicKeyLineFreq.Keys)
+        foreach (string key in newTuner.dicKeyLineFreq.Keys)
         {
             pickerKey.Items.Add(key);
         }
         pickerKey.SelectedIndex = keyIndex;
 
-        labInstrument.Text = "调音器("+NewTuner.Instrument+")";
+        labInstrument.Text = "调音器("+newTuner.Instrument+")";
 
-        if (NewTuner.VideoUri != null && NewTuner.VideoUri != "")
+        if (newTuner.VideoUri != null && newTuner.VideoUri != "")
         {
             labVideo.IsVisible = true;
         }
@@ -868,15 +867,15 @@ public partial class TunerPage : ContentPage
         int index = Convert.ToInt32(myClickedLabel.StyleId);
 
         // Tapping the selected string again returns to automatic string detection.
-        if (SelectedTimeLableIndex == index)
+        if (SelectedTimeLabelIndex == index)
         {
             labTip.Text = "选择弦，仅调此弦";
             labSuggest.Text = "";
             //取消指定弦定调
-            labelList[SelectedTimeLableIndex].Background = Color.FromArgb("#6666");
-            lineList[SelectedTimeLableIndex].Background = Color.FromArgb("#6666");
+            labelList[SelectedTimeLabelIndex].Background = Color.FromArgb("#6666");
+            lineList[SelectedTimeLabelIndex].Background = Color.FromArgb("#6666");
             labTip2.Text = "*自动识别弦";
-            SelectedTimeLableIndex = -1;
+            SelectedTimeLabelIndex = -1;
 
             // The ruler is reset to a neutral display around MIDI note 48 with a zero offset.
             int noteINew =48;
@@ -884,8 +883,6 @@ public partial class TunerPage : ContentPage
              string strLabNoteONew0 = PitchDSP.Notes.NoteOctaveString(noteINew+1);
             string strLabNoteONew1 = PitchDSP.Notes.NoteOctaveString(noteINew-1);
             double f = PitchDSP.Notes.FrequencyFromNote(noteINew);
-            double f0 = PitchDSP.Notes.FrequencyFromNote(noteINew + 1);
-            double f1 = PitchDSP.Notes.FrequencyFromNote(noteINew - 1);
             rulerView.ResetNote(f, strLabNoteONew, f, 0, strLabNoteONew1, strLabNoteONew0);
 
             return;
@@ -913,7 +910,7 @@ public partial class TunerPage : ContentPage
         labSuggest.TextColor = Colors.Blue.WithAlpha(0.5f);
         labSuggest.HorizontalOptions = LayoutOptions.Center;
         // From here on, UpdateUI compares detections only against this string.
-        SelectedTimeLableIndex = index;
+        SelectedTimeLabelIndex = index;
 
         //通知调音控件
 
@@ -923,8 +920,6 @@ public partial class TunerPage : ContentPage
         string strLabNoteO0 = PitchDSP.Notes.NoteOctaveString(noteI+1);
         string strLabNoteO1 = PitchDSP.Notes.NoteOctaveString(noteI - 1);
         double f2 = PitchDSP.Notes.FrequencyFromNote(noteI);
-        double f3 = PitchDSP.Notes.FrequencyFromNote(noteI + 1);
-        double f4 = PitchDSP.Notes.FrequencyFromNote(noteI - 1);
         // The ruler is centred on the selected string's target at 0 cents until the next detection
         // arrives.
         rulerView.ResetNote(f2, strLabNoteO, f2, 0, strLabNoteO1, strLabNoteO0);
