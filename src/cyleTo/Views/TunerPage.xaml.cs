@@ -71,7 +71,7 @@ public partial class TunerPage : ContentPage
     /// <summary>
     /// 最近音频率
     /// </summary>
-    double dIsFreq = 440;
+    double dNoteFreq = 440;
 
     /// <summary>
     /// 噪音阈值
@@ -81,12 +81,12 @@ public partial class TunerPage : ContentPage
     /// <summary>
     /// 当前音量
     /// </summary>
-    double isVol = noiseThreshold;
+    double currentVol = noiseThreshold;
 
     /// <summary>
     /// 当前识别的音
     /// </summary>
-    PitchDSP.ToneDetectedEventArg isTone;
+    PitchDSP.ToneDetectedEventArg currentTone;
 
     /// <summary>
     /// 上一次检测的音
@@ -304,9 +304,9 @@ public partial class TunerPage : ContentPage
         }
 
         // Only a frame louder than the tracked level by more than 2 dB can start an update, so a
-        // fading note does not keep redrawing the ruler. Example: with isVol at 55, a 57.5 dB
-        // frame passes and a 56 dB frame does not.
-        if (e.VolumeDB > isVol + 2)
+        // fading note does not keep redrawing the ruler. Example: with currentVol at 55, a
+        // 57.5 dB frame passes and a 56 dB frame does not.
+        if (e.VolumeDB > currentVol + 2)
         {
             // The first loud frame of a new note is only remembered. The UI updates only when the
             // next frame repeats that note, so a single stray detection never moves the needle.
@@ -320,9 +320,9 @@ public partial class TunerPage : ContentPage
             // settled pitch. The values below are read by UpdateUI on the main thread.
             if (lastTone.Note == e.Note && e.VolumeDB < lastTone.VolumeDB)
             {
-                isTone = lastTone;
+                currentTone = lastTone;
                 dGetFreq = e.PitchFrequence;
-                dIsFreq = e.NoteFrequence;
+                dNoteFreq = e.NoteFrequence;
                 iCents = e.Cents;
                 dNote = e.Note;
 
@@ -331,11 +331,11 @@ public partial class TunerPage : ContentPage
             }
         }
 
-        // isVol follows the volume down as the note decays, which lowers the bar that the next
-        // plucked note has to clear by 2 dB.
+        // currentVol follows the volume down as the note decays, which lowers the bar that the
+        // next plucked note has to clear by 2 dB.
         if (lastTone != null && e.VolumeDB < lastTone.VolumeDB)
         {
-            isVol = e.VolumeDB;
+            currentVol = e.VolumeDB;
         }
 
         // Always keep the latest frame so the next call compares note and volume against it.
@@ -355,7 +355,7 @@ public partial class TunerPage : ContentPage
         // skipped.
         if (!localSettingViewModel.isBuy)
         {
-            rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
+            rulerView.ResetNote(dGetFreq, strNoteO, dNoteFreq, iCents, strNoteO0, strNoteO1);
 
             //需购买会员
             labSuggest.Text = "购买会员轻松调音";
@@ -378,7 +378,7 @@ public partial class TunerPage : ContentPage
                 }
                 labSuggest.Text = "未在任何弦";
                 labSuggest.TextColor = Colors.Red.WithAlpha(0.6f);
-                rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
+                rulerView.ResetNote(dGetFreq, strNoteO, dNoteFreq, iCents, strNoteO0, strNoteO1);
 
                 // Auto mode scans every string of the current tuning and highlights each one whose
                 // MIDI note equals the detected note after truncation, so a detection at 52.9
@@ -460,7 +460,7 @@ public partial class TunerPage : ContentPage
                 if (tunerList[tunerIndex].dicKeyLineFreq.ElementAt(keyIndex).Value[SelectedTimeLabelIndex].MidiNote == (int)dNote)
                 {
                     //准
-                    rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
+                    rulerView.ResetNote(dGetFreq, strNoteO, dNoteFreq, iCents, strNoteO0, strNoteO1);
                     ShakeStringLine(lineList[SelectedTimeLabelIndex]);
                     if (iCents >= -10 && iCents <= 10)
                     {
@@ -492,7 +492,7 @@ public partial class TunerPage : ContentPage
         }
         else
         {
-            rulerView.ResetNote(dGetFreq, strNoteO, dIsFreq, iCents, strNoteO0, strNoteO1);
+            rulerView.ResetNote(dGetFreq, strNoteO, dNoteFreq, iCents, strNoteO0, strNoteO1);
         }
     }
 
