@@ -64,13 +64,13 @@ public partial class RegisterPage : ContentPage
     }
     private string GetConfirmCode()
     {
-        string strCode = "1234567890";
-        string con = "";
+        string characters = "1234567890";
+        string code = "";
         for (int i = 0; i < 4; i++)
         {
-            con += strCode[RandomNumberGenerator.GetInt32(0, strCode.Length)];
+            code += characters[RandomNumberGenerator.GetInt32(0, characters.Length)];
         }
-        return con;
+        return code;
     }
     private void TimerCountDown_Elapsed(object? sender, System.Timers.ElapsedEventArgs e)
     {
@@ -146,12 +146,12 @@ public partial class RegisterPage : ContentPage
             return;
         }
 
-        TunerUser tu = new TunerUser();
-        tu.PhoneNumber = entryPhone.Text;
-        tu.Password = entryPsw.Text;
-        tu.RegisterTime = DateTime.Now;
+        TunerUser tunerUser = new TunerUser();
+        tunerUser.PhoneNumber = entryPhone.Text;
+        tunerUser.Password = entryPsw.Text;
+        tunerUser.RegisterTime = DateTime.Now;
 
-        labTip.Text = await viewModel.Register(tu);
+        labTip.Text = await viewModel.Register(tunerUser);
         if (labTip.Text == "注册成功") await Shell.Current.GoToAsync("..", animate: true);
     }
 }
